@@ -58,8 +58,8 @@ namespace ADM.ServerObjects
         private int m_nReconnectIntervalSec = 5;
 
         /// <summary>
-        /// Filled from the K elements of server-option replies. The first value received for a name
-        /// is kept.
+        /// Filled from the K elements of the last server-option reply. The first value received for
+        /// a name in it is kept.
         /// </summary>
         public Dictionary<string, string> dictServerSetting = new Dictionary<string, string>();
         public Dictionary<string, t_send_ticket> m_dicTicketEvent = new Dictionary<string, t_send_ticket>();
@@ -1231,8 +1231,10 @@ namespace ADM.ServerObjects
            }
            try
            {
-               // //K matches K elements at any depth in the reply.
+               // //K matches K elements at any depth in the reply; each reply replaces the
+               // settings held, so a reload after Apply shows the new values.
                XmlNodeList ctrlNodes = pxmlReply.SelectNodes("//K");
+               dictServerSetting.Clear();
                foreach (XmlNode ctrlNode in ctrlNodes)
                {
                    try
@@ -1247,8 +1249,6 @@ namespace ADM.ServerObjects
                        aE.ToString();
                    }
                }
-               // The count includes entries from earlier replies, because the dictionary is not
-               // cleared here.
                if (dictServerSetting.Count > 3)
                {
                    nEditServerEvent = 1;
@@ -1260,6 +1260,15 @@ namespace ADM.ServerObjects
            }
        }
        #region Console Function
+
+       /// <summary>
+       /// An A810 device reported a change through the console's listener: the client list is
+       /// queried again so the change shows.
+       /// </summary>
+       public int A810UpdCmd(ADMHost m_xADMHost, string sParam)
+       {
+           return m_xADMHost.xClients.Send_QueryAllClient();
+       }
 
        public int sendResetAuthPassword(ADMHost m_xADMHost, string sAuthPassword, List<string> sMAC)
        {

@@ -8,7 +8,6 @@ using System.Runtime.InteropServices;
 using System.Xml;
 using System.Xml.Serialization;
 using System.Xml.Linq;
-using ADMDefine;
 
 
 namespace ADM.ServerObjects
@@ -352,7 +351,7 @@ namespace ADM.ServerObjects
 
             if (m_xLocalEvents != null)
             {
-                m_xLocalEvents.AddEvent(enumEventType.Information, "System startup");
+                m_xLocalEvents.AddEvent(enumEventType.INFORMATION, "System startup");
             }
 
             m_xBroadcastServers.start();

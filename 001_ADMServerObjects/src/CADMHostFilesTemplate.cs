@@ -4,9 +4,6 @@ using System.Text;
 using System.Windows.Forms;
 using System.Collections.Generic;
 
-using AutoTimer;
-using ADM.Define;
-using ADM.InterFace;
 
 namespace ADM.ServerObjects
 {

@@ -1,17 +1,5 @@
 using System.Xml;
 
-using ADM.Define;
-using ADM.ServerObjects.Util.FileControl;
-using ADM.ServerObjects.Util.FileTransferControl;
-using ADM.ServerObjects.Util.FileSystemWatcherExControl;
-using ADM.ServerObjects.Util.FileSystemWatcherExControl.Event;
-using ADM.ServerObjects.Util.ProcessControl;
-using ADM.ServerObjects.Util.ProcessExplorer;
-using ADM.ServerObjects.Util.GenericCollection;
-using ADM.ServerObjects.Util.WindowsServiceControl;
-using ADM.ServerObjects.Util.LoggerController;
-using ADM.ServerObjects.Util.FTPCommunicationController;
-using ADM.ServerObjects.Util.XmlControl;
 
 namespace ADM.ServerObjects
 {

@@ -3,24 +3,27 @@ using System.Text;
 using System.Collections.Generic;
 using System.IO;
 using System.Security;
-using MITEVEX.MITEVEXDefine;
-using ASUTIL;
 
 using System.Windows.Forms;
 using System.Xml.XPath;
 using System.Xml.Xsl;
 
-namespace MITEVEX.ServerObjects
+namespace ADM.ServerObjects
 {
     /// <summary>
     /// Builds XML command messages for component files and sends each as command 9 on the host's
-    /// admin socket. Every message carries O="14", the same value this class passes to its base
-    /// constructor.
+    /// admin socket. Every message carries the object id this class passes to its base
+    /// constructor: 14, or the firmware id for CADMHostFilesFirmware.
     /// </summary>
     public class CADMHostFilesComponent : CADMHostFiles
     {
-        public CADMHostFilesComponent(MITEVEXHost xMITEVEXHost)
-            : base(xMITEVEXHost, 14)
+        public CADMHostFilesComponent(ADMHost xADMHost)
+            : base(xADMHost, 14)
+        {
+        }
+
+        protected CADMHostFilesComponent(ADMHost xADMHost, int nObjectID)
+            : base(xADMHost, nObjectID)
         {
         }
 
@@ -28,23 +31,23 @@ namespace MITEVEX.ServerObjects
         {
         }
         //______________________________________________________________
-        public int FileRename(MITEVEXHost m_xMITEVEXHost, string OriginalFileName, string TranslationFileName)
+        public int FileRename(ADMHost m_xADMHost, string OriginalFileName, string TranslationFileName)
         {
             int RetCode = -1;
 
             try
             {
-                if (m_xMITEVEXHost.AdminSocket.CnntStatus == enumCnntStatus.Connected)
+                if (m_xADMHost.AdminSocket.CnntStatus == enumCnntStatus.Connected)
                 {
                     // Both names go through SecurityElement.Escape, so quotes, ampersands and
                     // angle brackets in a name cannot break the attribute or element. The message
                     // ends in a NUL character, which UTF-8 encodes as one zero byte at the end of
                     // the buffer.
-                    string sMsg = "<AMS A=\"Rename File\" O=\"14\" T=\"1\"><F New=\"" + SecurityElement.Escape(TranslationFileName) + "\">" + SecurityElement.Escape(OriginalFileName) + "</F></AMS>\0";
+                    string sMsg = "<AMS A=\"Rename File\" O=\"" + m_nObjectID + "\" T=\"1\"><F New=\"" + SecurityElement.Escape(TranslationFileName) + "\">" + SecurityElement.Escape(OriginalFileName) + "</F></AMS>\0";
                     byte[] bSendData = Encoding.UTF8.GetBytes(sMsg);
                     // The length sent is the byte count, not the string length. A name with
                     // non-ASCII characters encodes to more bytes than it has characters.
-                    m_xMITEVEXHost.AdminSocket.SendCommand(9, bSendData, bSendData.Length);
+                    m_xADMHost.AdminSocket.SendCommand(9, bSendData, bSendData.Length);
                     // 1 means the command was handed to the socket, not that the server finished
                     // the rename. When the socket is not connected, nothing is sent and -1 is
                     // returned, the same value as a failure.
@@ -61,17 +64,17 @@ namespace MITEVEX.ServerObjects
             return RetCode;
         }
         //______________________________________________________________
-        public int FileDuplicate(MITEVEXHost m_xMITEVEXHost, string sFilename)
+        public int FileDuplicate(ADMHost m_xADMHost, string sFilename)
         {
             int RetCode = -1;
 
             try
             {
-                if (m_xMITEVEXHost.AdminSocket.CnntStatus == enumCnntStatus.Connected)
+                if (m_xADMHost.AdminSocket.CnntStatus == enumCnntStatus.Connected)
                 {
-                    string sMsg = "<AMS A=\"Copy Files\" O=\"14\" T=\"1\"><F>" + SecurityElement.Escape(sFilename) + "</F></AMS>\0";
+                    string sMsg = "<AMS A=\"Copy Files\" O=\"" + m_nObjectID + "\" T=\"1\"><F>" + SecurityElement.Escape(sFilename) + "</F></AMS>\0";
                     byte[] bSendData = Encoding.UTF8.GetBytes(sMsg);
-                    m_xMITEVEXHost.AdminSocket.SendCommand(9, bSendData, bSendData.Length);
+                    m_xADMHost.AdminSocket.SendCommand(9, bSendData, bSendData.Length);
                     RetCode = 1;
                 }
             }
@@ -83,13 +86,13 @@ namespace MITEVEX.ServerObjects
             return RetCode;
         }
         //______________________________________________________________
-        public int FileDuplicate(MITEVEXHost m_xMITEVEXHost, List<string> sFilenameList)
+        public int FileDuplicate(ADMHost m_xADMHost, List<string> sFilenameList)
         {
             int RetCode = -1;
 
             try
             {
-                if (m_xMITEVEXHost.AdminSocket.CnntStatus == enumCnntStatus.Connected)
+                if (m_xADMHost.AdminSocket.CnntStatus == enumCnntStatus.Connected)
                 {
                     string sXml_1 = "";
                     string sXml_2 = "";
@@ -104,10 +107,10 @@ namespace MITEVEX.ServerObjects
                     }
                     // The list is concatenated before the terminating NUL is added, so the zero
                     // byte appears only once, at the very end.
-                    sXml_1 = "<AMS A=\"Copy Files\" O=\"14\" T=\"1\">" + sXml_2 + "</AMS>\0";
+                    sXml_1 = "<AMS A=\"Copy Files\" O=\"" + m_nObjectID + "\" T=\"1\">" + sXml_2 + "</AMS>\0";
 
                     byte[] bSendData = Encoding.UTF8.GetBytes(sXml_1);
-                    m_xMITEVEXHost.AdminSocket.SendCommand(9, bSendData, bSendData.Length);
+                    m_xADMHost.AdminSocket.SendCommand(9, bSendData, bSendData.Length);
                     RetCode = 1;
                 }
             }
@@ -120,17 +123,17 @@ namespace MITEVEX.ServerObjects
         }
         //______________________________________________________________
         //Delete
-        public int FileDelete(MITEVEXHost m_xMITEVEXHost, string sFilename)
+        public int FileDelete(ADMHost m_xADMHost, string sFilename)
         {
             int RetCode = -1;
 
             try
             {
-                if (m_xMITEVEXHost.AdminSocket.CnntStatus == enumCnntStatus.Connected)
+                if (m_xADMHost.AdminSocket.CnntStatus == enumCnntStatus.Connected)
                 {
-                    string sMsg = "<AMS A=\"Delete Files\" O=\"14\" T=\"1\"><F>" + SecurityElement.Escape(sFilename) + "</F></AMS>\0";
+                    string sMsg = "<AMS A=\"Delete Files\" O=\"" + m_nObjectID + "\" T=\"1\"><F>" + SecurityElement.Escape(sFilename) + "</F></AMS>\0";
                     byte[] bSendData = Encoding.UTF8.GetBytes(sMsg);
-                    m_xMITEVEXHost.AdminSocket.SendCommand(9, bSendData, bSendData.Length);
+                    m_xADMHost.AdminSocket.SendCommand(9, bSendData, bSendData.Length);
                     RetCode = 1;
                 }
             }
@@ -142,13 +145,13 @@ namespace MITEVEX.ServerObjects
             return RetCode;
         }
         //______________________________________________________________
-        public int FileDelete(MITEVEXHost m_xMITEVEXHost, List<string> sFilenameList)
+        public int FileDelete(ADMHost m_xADMHost, List<string> sFilenameList)
         {
             int RetCode = -1;
 
             try
             {
-                if (m_xMITEVEXHost.AdminSocket.CnntStatus == enumCnntStatus.Connected)
+                if (m_xADMHost.AdminSocket.CnntStatus == enumCnntStatus.Connected)
                 {
                     string sXml_1 = "";
                     string sXml_2 = "";
@@ -159,11 +162,11 @@ namespace MITEVEX.ServerObjects
                     {
                         sXml_2 += "<F>" + SecurityElement.Escape(sFilenameList[i].ToString()) + "</F>";
                     }
-                    sXml_1 = "<AMS A=\"Delete Files\" O=\"14\" T=\"1\">" + sXml_2 + "</AMS>\0";
+                    sXml_1 = "<AMS A=\"Delete Files\" O=\"" + m_nObjectID + "\" T=\"1\">" + sXml_2 + "</AMS>\0";
 
                     byte[] bSendData = Encoding.UTF8.GetBytes(sXml_1);
 
-                    m_xMITEVEXHost.AdminSocket.SendCommand(9, bSendData, bSendData.Length);
+                    m_xADMHost.AdminSocket.SendCommand(9, bSendData, bSendData.Length);
                     RetCode = 1;
                 }
             }
@@ -175,13 +178,13 @@ namespace MITEVEX.ServerObjects
             return RetCode;
         }
         //______________________________________________________________
-        public int sendUpdateComponent(MITEVEXHost m_xMITEVEXHost, string sFilename, List<string> sNameList)
+        public int sendUpdateComponent(ADMHost m_xADMHost, string sFilename, List<string> sNameList)
         {
             int RetCode = -1;
 
             try
             {
-                if (m_xMITEVEXHost.AdminSocket.CnntStatus == enumCnntStatus.Connected)
+                if (m_xADMHost.AdminSocket.CnntStatus == enumCnntStatus.Connected)
                 {
                     string sXml_1 = "";
                     string sXml_2 = "";
@@ -192,11 +195,11 @@ namespace MITEVEX.ServerObjects
                     {
                         sXml_2 += "<C>" + SecurityElement.Escape(sNameList[i].ToString()) + "</C>";
                     }
-                    sXml_1 = "<AMS A=\"UpdateComponent\" F=\"" + SecurityElement.Escape(sFilename) + "\" O=\"14\" T=\"1\">" + sXml_2 + "</AMS>\0";
+                    sXml_1 = "<AMS A=\"UpdateComponent\" F=\"" + SecurityElement.Escape(sFilename) + "\" O=\"" + m_nObjectID + "\" T=\"1\">" + sXml_2 + "</AMS>\0";
 
                     byte[] bSendData = Encoding.UTF8.GetBytes(sXml_1);
 
-                    m_xMITEVEXHost.AdminSocket.SendCommand(9, bSendData, bSendData.Length);
+                    m_xADMHost.AdminSocket.SendCommand(9, bSendData, bSendData.Length);
                     RetCode = 1;
                 }
             }
@@ -208,24 +211,24 @@ namespace MITEVEX.ServerObjects
             return RetCode;
         }
 
-        public int SendImportFile(MITEVEXHost m_xMITEVEXHost, string sFilename, int nState)
+        public int SendImportFile(ADMHost m_xADMHost, string sFilename, int nState)
         {
             int RetCode = -1;
 
             try
             {
-                if (m_xMITEVEXHost.AdminSocket.CnntStatus == enumCnntStatus.Connected)
+                if (m_xADMHost.AdminSocket.CnntStatus == enumCnntStatus.Connected)
                 {
                     string sXml_1 = "";
                      
                     // nState is written into S as a decimal integer with no range check. Unlike
                     // the other commands, this message has no T attribute and is a self-closing
                     // element.
-                    sXml_1 = string.Format("<AMS A=\"Import File\" O=\"14\" S=\"{0}\" F=\"{1}\"/>\0", nState, SecurityElement.Escape(sFilename));
+                    sXml_1 = string.Format("<AMS A=\"Import File\" O=\"" + m_nObjectID + "\" S=\"{0}\" F=\"{1}\"/>\0", nState, SecurityElement.Escape(sFilename));
 
                     byte[] bSendData = Encoding.UTF8.GetBytes(sXml_1);
 
-                    m_xMITEVEXHost.AdminSocket.SendCommand(9, bSendData, bSendData.Length);
+                    m_xADMHost.AdminSocket.SendCommand(9, bSendData, bSendData.Length);
                     RetCode = 1;
                 }
             }
@@ -237,22 +240,22 @@ namespace MITEVEX.ServerObjects
             return RetCode;
         }
 
-        public int SendExportFile(MITEVEXHost m_xMITEVEXHost, string sFilename, int nState)
+        public int SendExportFile(ADMHost m_xADMHost, string sFilename, int nState)
         {
             int RetCode = -1;
 
             try
             {
-                if (m_xMITEVEXHost.AdminSocket.CnntStatus == enumCnntStatus.Connected)
+                if (m_xADMHost.AdminSocket.CnntStatus == enumCnntStatus.Connected)
                 {
                     string sXml_1 = "";
 
                     // Same layout as the import message, with only the A value changed.
-                    sXml_1 = string.Format("<AMS A=\"Export File\" O=\"14\" S=\"{0}\" F=\"{1}\"/>\0", nState, SecurityElement.Escape(sFilename));
+                    sXml_1 = string.Format("<AMS A=\"Export File\" O=\"" + m_nObjectID + "\" S=\"{0}\" F=\"{1}\"/>\0", nState, SecurityElement.Escape(sFilename));
 
                     byte[] bSendData = Encoding.UTF8.GetBytes(sXml_1);
 
-                    m_xMITEVEXHost.AdminSocket.SendCommand(9, bSendData, bSendData.Length);
+                    m_xADMHost.AdminSocket.SendCommand(9, bSendData, bSendData.Length);
                     RetCode = 1;
                 }
             }

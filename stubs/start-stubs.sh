@@ -1,0 +1,42 @@
+#!/bin/bash
+# Starts the stand-ins the console needs, in the background: the stand-in for the thin-client
+# management server (stubs/ADMServer, built first if needed) and its FTP service
+# (stubs/ftp-server.py) serving the server's file folder. "start-stubs.sh stop" stops them.
+# Environment: ADM_PORT (8635), ADM_FTP_PORT (21), ADM_WORK (/tmp/admserver-$ADM_PORT: file
+# folder, log database, logs and pid files).
+set -e
+HERE="$(cd "$(dirname "$0")" && pwd)"
+PORT="${ADM_PORT:-8635}"
+FTP_PORT="${ADM_FTP_PORT:-21}"
+WORK="${ADM_WORK:-/tmp/admserver-$PORT}"
+DLL="$HERE/ADMServer/bin/Debug/net10.0/ADMServer.dll"
+
+stop() {
+  for NAME in ftp admserver; do
+    if [ -f "$WORK/$NAME.pid" ]; then
+      kill "$(cat "$WORK/$NAME.pid")" 2>/dev/null || true
+      rm -f "$WORK/$NAME.pid"
+    fi
+  done
+}
+
+if [ "$1" = "stop" ]; then
+  stop
+  exit 0
+fi
+stop
+mkdir -p "$WORK"
+if [ ! -f "$DLL" ] || [ -n "$(find "$HERE/ADMServer" -path '*/bin' -prune -o -path '*/obj' -prune -o -type f -newer "$DLL" -print -quit)" ]; then
+  dotnet build "$HERE/ADMServer/ADMServer.csproj" -nologo -v q
+fi
+
+nohup dotnet "$DLL" --port "$PORT" --work "$WORK" > "$WORK/admserver.log" 2>&1 &
+echo $! > "$WORK/admserver.pid"
+for i in $(seq 1 100); do
+  if (exec 3<>"/dev/tcp/127.0.0.1/$PORT") 2>/dev/null; then break; fi
+  sleep 0.2
+done
+
+nohup /usr/bin/python3 "$HERE/ftp-server.py" --port "$FTP_PORT" --root "$WORK/files" > "$WORK/ftp.log" 2>&1 &
+echo $! > "$WORK/ftp.pid"
+echo "ADM server stand-in on 127.0.0.1:$PORT (user admin), FTP on 127.0.0.1:$FTP_PORT, work folder $WORK"
