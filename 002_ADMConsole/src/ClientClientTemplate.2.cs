@@ -2,7 +2,6 @@ using System;
 using System.IO.Compression;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using ADMDefine;
 
 namespace ADMConsole
 {

@@ -1,12 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using ADMDefine;
 using System.Resources;
 using System.Windows.Forms.VisualStyles;
-using ADMServerObject;
 using GlacialComponents.Controls;
-using GlacialComponents.Controls.GlacialTreeList;
 
 namespace ADMConsole
 {

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.Net.Sockets;
 using System.Net.NetworkInformation;
-using ADMDefine;
 using System.Collections.Generic;
 using Newtonsoft.Json;
 using System.Linq;

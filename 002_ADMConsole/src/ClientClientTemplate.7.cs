@@ -1,8 +1,5 @@
 using System;
 using System.Windows.Forms;
-using ADMServerObject;
-using ADMDefine;
-using ADMConsole.Common;
 using GlacialComponents.Controls;
 using System.Security.Cryptography;
 

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using ADM.ADMLanguage;
 using System.DirectoryServices;
 using System.Collections.Generic;
 using ADM.ServerObjects;

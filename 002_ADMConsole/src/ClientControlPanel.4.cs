@@ -1,7 +1,5 @@
 using System;
 using System.Windows.Forms;
-using ADMServerObject;
-using WinFormsUI.Docking;
 
 namespace ADMConsole
 {

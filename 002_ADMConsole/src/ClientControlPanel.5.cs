@@ -4,8 +4,6 @@ using System.Drawing;
 using System.Drawing.Printing;
 using System.Windows.Forms;
 using ADMConsole;
-using ADMDefine;
-using GlacialList;
 using System.Net.NetworkInformation;
 using System.Resources;
 

@@ -1,9 +1,6 @@
 using System.ComponentModel.Design;
 using System.DirectoryServices;
 using System.Windows.Forms;
-using ADMConsole.HAComm;
-using ADMConsole.PackageService;
-using ADMDefine;
 using AxMSTSCLib;
 using GlacialComponents.Controls;
 using Newtonsoft.Json;

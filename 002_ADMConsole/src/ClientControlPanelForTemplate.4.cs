@@ -4,10 +4,6 @@ using System.Runtime.Serialization.Formatters.Binary;
 using System.Threading;
 using System.Windows.Forms;
 using ADM;
-using ADM.Utility;
-using LsWin32;
-using LsServerObject;
-using WinFormsUI.Docking;
 using Timer = System.Windows.Forms.Timer;
 using Newtonsoft.Json;
 

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using ADM.ServerObjects;
 using t_client_info = ADM.ServerObjects.CADMHostClients.t_client_info;
-using ADMDefine;
 
 namespace ADMConsole
 {

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using MyUILib.WinFormsUI.Docking;
 using ADM.ServerObjects;
 using GlacialComponents.Controls;
-using ADMLibrary;
 
 namespace ADMConsole
 {

@@ -2,7 +2,6 @@ using System;
 using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
-using ADMLibrary;
 using GlacialComponents.Controls;
 
 namespace ADMConsole

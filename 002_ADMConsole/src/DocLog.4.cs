@@ -4,11 +4,7 @@ using MyUILib.WinFormsUI.Docking;
 using GlacialComponents.Controls;
 
 using ADM.ServerObjects;
-using ADM.XmlClient;
 using ADM;
-using ADM.Object.Opcode;
-using ADM.Struct;
-using ADM.Property;
 
 
 namespace ADMConsole

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.Drawing;
 using GlacialComponents.Controls;
 using Microsoft.Win32;
-using ADMDefine;
 
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json;

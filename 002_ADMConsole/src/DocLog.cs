@@ -5,9 +5,7 @@ using System.IO;
 using System.Windows.Forms;
 using System.Xml;
 using Newtonsoft.Json.Linq;
-using MyUILib.ClassExtend;
 using MyUILib.WinFormsUI.Docking;
-using ADMDefine;
 using GlacialComponents.Controls;
 
 namespace ADMConsole

@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using ADM;
 using System.Threading;
-using ADM.DeployObjects;
 using ADM.ServerObjects;
 
 namespace ADMConsole

@@ -9,7 +9,6 @@ using System.Net.NetworkInformation;
 using System.Net.Sockets;
 using System.Runtime.InteropServices;
 using ADM.ServerObjects;
-using ADM.DataDefine;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using DataGridViewColT = System.Windows.Forms.DataGridViewTextBoxColumn;
