@@ -1,0 +1,119 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Threading;
+using ADM;
+using ADM.ServerObjects;
+
+namespace ADMConsole.Tests
+{
+    /// <summary>
+    /// Starts stubs/ADMServer on a free port (devices act at once) with its own work folder, and
+    /// the FTP stand-in on port 21 when a test asks for it; logs hosts on as the console does.
+    /// </summary>
+    public sealed class StandIn : IDisposable
+    {
+        public static readonly string strRepo = FindRepo();
+        public readonly int nPort = FreePort();
+        public readonly string strWork = Path.Combine(Path.GetTempPath(), "admtest-" + Guid.NewGuid().ToString("N"));
+        private Process m_xServer;
+        private Process m_xFtp;
+
+        public StandIn()
+        {
+            string strDll = Path.Combine(strRepo, "stubs/ADMServer/bin/Debug/net10.0/ADMServer.dll");
+            m_xServer = Start("dotnet", "\"" + strDll + "\" --port " + nPort + " --work \"" + strWork + "\" --delay 0.2");
+            WaitPort(nPort);
+        }
+
+        public string FileRoot
+        {
+            get { return Path.Combine(strWork, "files"); }
+        }
+
+        /// <summary>
+        /// The FTP stand-in on 127.0.0.1:21 serving the server's file folder (the console's FTP
+        /// URLs name port 21).
+        /// </summary>
+        public void StartFtp()
+        {
+            m_xFtp = Start("/usr/bin/python3", "\"" + Path.Combine(strRepo, "stubs/ftp-server.py") + "\" --port 21 --root \"" + FileRoot + "\"");
+            WaitPort(21);
+        }
+
+        public ADMHost LogOn(string strPassword = "admin123")
+        {
+            ADMServerObjects xObjects = new ADMServerObjects(new COptions());
+            ADMHost xHost = xObjects.AddHost("127.0.0.1", nPort, "admin", strPassword);
+            xHost.start(true);
+            Until(() => xHost.isConnectOK() || xHost.isConnectFail());
+            if (xHost.isConnectOK())
+            {
+                Until(() => xHost.xClients.CLIENTS.Count > 0 && xHost.xHostGroups.GROUPS.Count > 0);
+            }
+            return xHost;
+        }
+
+        public static bool Until(Func<bool> check, int nMilliseconds = 10000)
+        {
+            DateTime timeEnd = DateTime.Now.AddMilliseconds(nMilliseconds);
+            while (DateTime.Now < timeEnd)
+            {
+                if (check()) return true;
+                Thread.Sleep(50);
+            }
+            return check();
+        }
+
+        public void Dispose()
+        {
+            foreach (Process xProcess in new[] { m_xFtp, m_xServer })
+            {
+                try { if (xProcess != null && !xProcess.HasExited) xProcess.Kill(); } catch (Exception) { }
+            }
+            if (m_xFtp != null) m_xFtp.WaitForExit(5000);
+        }
+
+        private static Process Start(string strFile, string strArgs)
+        {
+            ProcessStartInfo xInfo = new ProcessStartInfo(strFile, strArgs);
+            xInfo.UseShellExecute = false;
+            xInfo.RedirectStandardOutput = true;
+            xInfo.RedirectStandardError = true;
+            Process xProcess = Process.Start(xInfo);
+            xProcess.BeginOutputReadLine();
+            xProcess.BeginErrorReadLine();
+            return xProcess;
+        }
+
+        private static void WaitPort(int nPort)
+        {
+            Until(() =>
+            {
+                try { using (TcpClient xTcp = new TcpClient("127.0.0.1", nPort)) return true; }
+                catch (SocketException) { return false; }
+            }, 30000);
+        }
+
+        private static int FreePort()
+        {
+            TcpListener xListener = new TcpListener(IPAddress.Loopback, 0);
+            xListener.Start();
+            int nPort = ((IPEndPoint)xListener.LocalEndpoint).Port;
+            xListener.Stop();
+            return nPort;
+        }
+
+        private static string FindRepo()
+        {
+            string strDir = AppDomain.CurrentDomain.BaseDirectory;
+            while (!File.Exists(Path.Combine(strDir, "ADMConsole.slnx")))
+            {
+                strDir = Path.GetDirectoryName(strDir.TrimEnd('/', '\\'));
+            }
+            return strDir;
+        }
+    }
+}
