@@ -103,7 +103,8 @@ namespace ADM.ServerObjects
 
     /// <summary>
     /// Reply kinds of the handlers, and the action codes the server's log tables hold (column
-    /// action of systemlog, grouplog, devicelog, filelog and Schedulelog).
+    /// action of systemlog, grouplog, devicelog, filelog and Schedulelog): in each hundred, new /
+    /// edit / delete and the file operations come first, the other actions from ten on.
     /// </summary>
     public enum enumAction
     {
@@ -113,16 +114,16 @@ namespace ADM.ServerObjects
         Ack,
         ReadTemplateFile,
 
-        SQLITE_SYSTEM_LOGON = 100,
+        SQLITE_SYSTEM_LOGON = 110,
         SQLITE_SYSTEM_LOGOUT,
 
         SQLITE_GROUP_ADD = 200,
         SQLITE_GROUP_EDIT,
         SQLITE_GROUP_DELETE,
-        SQLITE_GROUP_MOVE_DEVICE,
+        SQLITE_GROUP_MOVE_DEVICE = 210,
         SQLITE_GROUP_REMOVE_DEVICE,
 
-        SQLITE_DEVICE_AUTH = 300,
+        SQLITE_DEVICE_AUTH = 310,
         SQLITE_DEVICE_SHUTDOWN,
         SQLITE_DEVICE_REBOOT,
         SQLITE_DEVICE_WOL,
@@ -154,7 +155,7 @@ namespace ADM.ServerObjects
         SQLITE_TEMPLATE_EXPORT,
         SQLITE_TEMPLATE_DUPLOCATE,
         SQLITE_TEMPLATE_RENAME,
-        SQLITE_TEMPLATE_CREATE,
+        SQLITE_TEMPLATE_CREATE = 410,
         SQLITE_TEMPLATE_APPLY,
         SQLITE_TEMPLATE_MODIFYSETTING,
         SQLITE_TEMPLATE_MODIFYCONNECTION,
@@ -166,7 +167,7 @@ namespace ADM.ServerObjects
         SQLITE_IMAGE_EXPORT,
         SQLITE_IMAGE_DUPLOCATE,
         SQLITE_IMAGE_RENAME,
-        SQLITE_IMAGE_CLONE,
+        SQLITE_IMAGE_CLONE = 510,
         SQLITE_IMAGE_UPDATE,
 
         SQLITE_COMPONENT_ADD = 600,
@@ -176,12 +177,12 @@ namespace ADM.ServerObjects
         SQLITE_COMPONENT_EXPORT,
         SQLITE_COMPONENT_DUPLOCATE,
         SQLITE_COMPONENT_RENAME,
-        SQLITE_COMPONENT_UPDATE,
+        SQLITE_COMPONENT_UPDATE = 610,
 
         SQLITE_SCHEDULE_ADD = 700,
         SQLITE_SCHEDULE_EDIT,
         SQLITE_SCHEDULE_DELETE,
-        SQLITE_SCHEDULE_PENDING,
+        SQLITE_SCHEDULE_PENDING = 710,
         SQLITE_SCHEDULE_RESUME,
         SQLITE_SCHEDULE_WOL,
         SQLITE_SCHEDULE_REBOOT,

@@ -98,11 +98,18 @@ namespace ADMConsole
                 result = dlg.ShowDialog(this);
                 if (result == DialogResult.OK && dlg.returnHost() != null)
                 {
-                    ADMHost xHost = dlg.returnHost();
-                    m_xADMServerObjects.m_listHost.Add(xHost);
-                    m_xADMServerObjects.m_xLocalTaskes.AddTask(xHost.xTaskInfo);
+                    AddHost(dlg.returnHost());
                 }
             } while (result == DialogResult.Retry);
+        }
+
+        /// <summary>
+        /// A host the login dialog has logged on joins the server list, with its task.
+        /// </summary>
+        public void AddHost(ADMHost xHost)
+        {
+            m_xADMServerObjects.m_listHost.Add(xHost);
+            m_xADMServerObjects.m_xLocalTaskes.AddTask(xHost.xTaskInfo);
         }
 
         public void OptionSetting()

@@ -39,5 +39,23 @@ namespace ADMConsole.Tests
                 xBad.stop(true);
             }
         }
+    
+        [Fact]
+        public void MainFormListsHostLoggedOnAsTheLoginDialogDoes()
+        {
+            using (StandIn xStandIn = new StandIn())
+            {
+                ADMConsole xConsole = new ADMConsole();
+                CADMHostTaskes.t_task_info xTaskInfo = new CADMHostTaskes.t_task_info();
+                ADMHost xHost = new ADMHost(xConsole.m_xADMServerObjects, xTaskInfo, "127.0.0.1", xStandIn.nPort, "admin", "admin123");
+                xHost.start(true);
+                Assert.True(StandIn.Until(() => xHost.isConnectOK()));
+                xConsole.AddHost(xHost);
+                Assert.Same(xHost, xConsole.m_xADMServerObjects.m_listHost.Single());
+                Assert.Contains(xTaskInfo, xConsole.m_xADMServerObjects.m_xLocalTaskes.TASKES.Values);
+                xHost.stop(true);
+                xConsole.Dispose();
+            }
+        }
     }
 }

@@ -3,6 +3,7 @@ using System.Diagnostics;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
+using System.Runtime.CompilerServices;
 using System.Threading;
 using ADM;
 using ADM.ServerObjects;
@@ -10,7 +11,7 @@ using ADM.ServerObjects;
 namespace ADMConsole.Tests
 {
     /// <summary>
-    /// Starts stubs/ADMServer on a free port (devices act at once) with its own work folder, and
+    /// Starts stubs/ADMServer on a free port (devices act within a second) with its own work folder, and
     /// the FTP stand-in on port 21 when a test asks for it; logs hosts on as the console does.
     /// </summary>
     public sealed class StandIn : IDisposable
@@ -24,7 +25,7 @@ namespace ADMConsole.Tests
         public StandIn()
         {
             string strDll = Path.Combine(strRepo, "stubs/ADMServer/bin/Debug/net10.0/ADMServer.dll");
-            m_xServer = Start("dotnet", "\"" + strDll + "\" --port " + nPort + " --work \"" + strWork + "\" --delay 0.2");
+            m_xServer = Start("dotnet", "\"" + strDll + "\" --port " + nPort + " --work \"" + strWork + "\" --delay 1");
             WaitPort(nPort);
         }
 
@@ -106,14 +107,9 @@ namespace ADMConsole.Tests
             return nPort;
         }
 
-        private static string FindRepo()
+        private static string FindRepo([CallerFilePath] string strSource = "")
         {
-            string strDir = AppDomain.CurrentDomain.BaseDirectory;
-            while (!File.Exists(Path.Combine(strDir, "ADMConsole.slnx")))
-            {
-                strDir = Path.GetDirectoryName(strDir.TrimEnd('/', '\\'));
-            }
-            return strDir;
+            return Path.GetFullPath(Path.Combine(Path.GetDirectoryName(strSource), "..", ".."));
         }
     }
 }
