@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Security;
 using System.Text;
 using System.Xml;
 
@@ -48,6 +49,23 @@ namespace ADM.ServerObjects
                 sb.AppendFormat("<S I=\"{0}\"/>", ulong.Parse(strID));
             }
             return xADMHost.xSchedule.SendXml(string.Format("<AMS A=\"{0}\" O=\"5\">{1}</AMS>", strAct, sb));
+        }
+
+        /// <summary>
+        /// "Add Schedule" (nScheduleID 0) or "Modify Schedule": the fields DlgSchedule edits and the
+        /// clients the schedule runs on.
+        /// </summary>
+        public int Send_EditSchedule(ulong nScheduleID, string strDescription, string strAction, string strSchedule, string strParamFilename, List<string> listMAC)
+        {
+            StringBuilder sb = new StringBuilder();
+            foreach (string strMAC in listMAC)
+            {
+                sb.AppendFormat("<C>{0}</C>", SecurityElement.Escape(strMAC));
+            }
+            return SendXml(string.Format("<AMS A=\"{0}\" O=\"5\"><S {1}D=\"{2}\" A=\"{3}\" W=\"{4}\" F=\"{5}\">{6}</S></AMS>",
+                nScheduleID == 0 ? "Add Schedule" : "Modify Schedule", nScheduleID == 0 ? "" : "I=\"" + nScheduleID + "\" ",
+                SecurityElement.Escape(strDescription), SecurityElement.Escape(strAction), SecurityElement.Escape(strSchedule),
+                SecurityElement.Escape(strParamFilename), sb));
         }
 
         public override void ParseControlCommand(string sAction, string sError, XmlDocument pxmlReply)

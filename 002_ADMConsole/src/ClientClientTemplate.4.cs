@@ -248,11 +248,11 @@ namespace ADMConsole
 		{
 			// CE mouse speed may go up to 200, so stored CE speeds above the Linux default range
 			// still fit.
-			this.cpMouseSpeed.Maximum = 200M;
-            this.cpKeyboardDelay.Minimum = 250M;
-            this.cpKeyboardDelay.Maximum = 1000M;
-            this.cpKeyboardRate.Minimum = 1M;
-            this.cpKeyboardRate.Maximum = 30M;
+			this.cpMouseSpeed.Maximum = 200;
+            this.cpKeyboardDelay.Minimum = 250;
+            this.cpKeyboardDelay.Maximum = 1000;
+            this.cpKeyboardRate.Minimum = 1;
+            this.cpKeyboardRate.Maximum = 30;
             //************Display*********
             this.cpDisplayVGA.Visible = false;
             this.cpDisplayDVI.Visible = false;
@@ -643,8 +643,8 @@ namespace ADMConsole
 		{
             // Delay becomes 0..3 and rate 0..31, so stored values must fall in these ranges for
             // the Value assignments below.
-            this.cpKeyboardDelay.Maximum = 3M;
-            this.cpKeyboardDelay.Minimum = 0M;
+            this.cpKeyboardDelay.Maximum = 3;
+            this.cpKeyboardDelay.Minimum = 0;
             this.cpKeyboardRate.Maximum = 31;
             this.cpKeyboardRate.Minimum = 0;
             this.cpMouseSpeed.Maximum = 20;

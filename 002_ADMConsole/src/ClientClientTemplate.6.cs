@@ -159,6 +159,7 @@ namespace ADMConsole
             this.label35 = new System.Windows.Forms.Label();
             this.gupSecurityAdminProp = new System.Windows.Forms.GroupBox();
             this.cpSecurityLXHideTab = new System.Windows.Forms.CheckBox();
+            this.cpSecurityLXHideAppTab = new System.Windows.Forms.CheckBox();
             this.cpSecurityLXChangePassword = new System.Windows.Forms.CheckBox();
             this.cpSecurityLXConfirm = new System.Windows.Forms.TextBox();
             this.cpSecurityLXPassword = new System.Windows.Forms.TextBox();
@@ -1740,6 +1741,7 @@ namespace ADMConsole
             // gupSecurityAdminProp
             // 
             this.gupSecurityAdminProp.Controls.Add(this.cpSecurityLXHideTab);
+            this.gupSecurityAdminProp.Controls.Add(this.cpSecurityLXHideAppTab);
             this.gupSecurityAdminProp.Controls.Add(this.cpSecurityLXChangePassword);
             this.gupSecurityAdminProp.Controls.Add(this.cpSecurityLXConfirm);
             this.gupSecurityAdminProp.Controls.Add(this.cpSecurityLXPassword);
@@ -1761,6 +1763,16 @@ namespace ADMConsole
             this.cpSecurityLXHideTab.TabIndex = 0;
             this.cpSecurityLXHideTab.Text = "Hide Terminal Connection Configure Tab";
             this.cpSecurityLXHideTab.UseVisualStyleBackColor = true;
+            // 
+            // cpSecurityLXHideAppTab
+            // 
+            this.cpSecurityLXHideAppTab.AutoSize = true;
+            this.cpSecurityLXHideAppTab.Location = new System.Drawing.Point(17, 49);
+            this.cpSecurityLXHideAppTab.Name = "cpSecurityLXHideAppTab";
+            this.cpSecurityLXHideAppTab.Size = new System.Drawing.Size(220, 16);
+            this.cpSecurityLXHideAppTab.TabIndex = 0;
+            this.cpSecurityLXHideAppTab.Text = "Hide Terminal Application Tab";
+            this.cpSecurityLXHideAppTab.UseVisualStyleBackColor = true;
             // 
             // cpSecurityLXChangePassword
             // 

@@ -8,14 +8,6 @@ namespace ADMConsole
 {
     public partial class ClientControlPanel : Form
     {
-        public enum ControlPanelMode
-        {
-            UNKNOW,
-            LINUX,
-            WES,
-            WIN
-        }
-
         public ClientControlPanel(ADMHost m_xADMHost, string MAC)
         {
             this.m_xADMHost = m_xADMHost;

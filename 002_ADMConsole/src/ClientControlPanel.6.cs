@@ -951,12 +951,5 @@ namespace ADMConsole {
         public void setClientHardware(String str) {
             strHareware = str;
         }
-
-        protected override void Dispose(bool disposing) {
-            if (disposing && (components != null)) {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
     }
 }

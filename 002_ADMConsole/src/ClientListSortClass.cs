@@ -57,15 +57,16 @@ namespace ADMConsole
     public class CvtInt_RAM
     {
         public string strRAM;
-        public int intRAM;
+        public long intRAM;
         public CvtInt_RAM(string strRin)
         {
             // Takes the text before " MB" as the size, e.g. "512 MB" gives strRAM "512" and intRAM
-            // 512. Without " MB" the index is -1 and Substring throws; a non-numeric prefix makes
-            // Convert.ToInt32 throw.
+            // 512; a value without " MB" is taken whole. A value that is not a number (empty,
+            // unknown) counts as 0, so every pair of clients compares and List.Sort never throws.
             int nPoint1 = strRin.IndexOf(" MB");
+            if (nPoint1 < 0) nPoint1 = strRin.Length;
             strRAM = Convert.ToString(strRin.Substring(0, nPoint1));
-            intRAM = Convert.ToInt32(strRin.Substring(0, nPoint1));
+            long.TryParse(strRAM, out intRAM);
         }
     }
 
@@ -73,11 +74,6 @@ namespace ADMConsole
     {
         public int Compare(t_client_info x, t_client_info y)
         {
-            // A value under 3 characters cannot hold a number plus " MB", so it is never converted
-            // and x is reported as greater, placing it after y.
-            if (x.RAM_SIZE.Length < 3) return 1;
-            // When only y is too short, the pair is reported as equal rather than ordered.
-            if (y.RAM_SIZE.Length < 3) return 0;
             CvtInt_RAM ClassCvt=new CvtInt_RAM(x.RAM_SIZE);
             CvtInt_RAM ClassCvt1=new CvtInt_RAM(y.RAM_SIZE);
             return ClassCvt.intRAM.CompareTo(ClassCvt1.intRAM);
@@ -88,10 +84,6 @@ namespace ADMConsole
     {
         public int Compare(t_client_info x, t_client_info y)
         {
-            // The short-value checks are not negated here, so short values are handled the same
-            // way as in the ascending order.
-            if (x.RAM_SIZE.Length < 3) return 1;
-            if (y.RAM_SIZE.Length < 3) return 0;
             CvtInt_RAM ClassCvt=new CvtInt_RAM(x.RAM_SIZE);
             CvtInt_RAM ClassCvt1=new CvtInt_RAM(y.RAM_SIZE);
             // Negating the int comparison reverses the ascending memory order for values that
@@ -103,8 +95,6 @@ namespace ADMConsole
     {
         public int Compare(t_client_info x, t_client_info y)
         {
-            if (x.FLASH_SIZE.Length < 3) return 1;
-            if (y.FLASH_SIZE.Length < 3) return 0;
             // Flash sizes reuse the RAM converter, so they must use the same "<number> MB" format.
             CvtInt_RAM ClassCvt=new CvtInt_RAM(x.FLASH_SIZE);
             CvtInt_RAM ClassCvt1=new CvtInt_RAM(y.FLASH_SIZE);
@@ -116,9 +106,6 @@ namespace ADMConsole
     {
         public int Compare(t_client_info x, t_client_info y)
         {
-            // The short-value checks match the ascending flash order and are not negated.
-            if (x.FLASH_SIZE.Length < 3) return 1;
-            if (y.FLASH_SIZE.Length < 3) return 0;
             CvtInt_RAM ClassCvt=new CvtInt_RAM(x.FLASH_SIZE);
             CvtInt_RAM ClassCvt1=new CvtInt_RAM(y.FLASH_SIZE);
             return -ClassCvt.intRAM.CompareTo(ClassCvt1.intRAM);

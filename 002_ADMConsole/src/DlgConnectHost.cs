@@ -17,10 +17,10 @@ namespace ADMConsole
     {
         private DlgCitrix2 dCitrix;
         private Dlg2X d2X;
-        private DlgRDP_2 dRDP;
+        private DlgThinWiz_RDP dRDP;
         private DlgRemoteApps dRemoteApps;
         private DlgTelnet dTelnet;
-        private DlgVMware dVMWare;
+        private DlgThinWiz_VMware dVMWare;
         private DlgVNC dVNC;
         private DlgvWorkspace dVWork;
         private DlgWebBrowser dWeb;
@@ -352,12 +352,12 @@ namespace ADMConsole
                             }
                             break;
                         }
-                        dRDP = new DlgRDP_2(cnnName, cnnDataDic);
+                        dRDP = new DlgThinWiz_RDP(cnnName, cnnDataDic);
                         dRDP.ShowDialog();
                         if (dRDP.DialogResult == DialogResult.OK)
                         {
-                            cnnName = dRDP.rtuData1();
-                            cnnDataDic = dRDP.rtuData2();
+                            cnnName = dRDP.Get_RDP_rtuData1();
+                            cnnDataDic = dRDP.Get_RDP_rtuData2();
                             glCnntList.SelectedItems[0].Tag
                                 = new KeyValuePair<string[], Dictionary<string, string>>(cnnName, cnnDataDic);
                         }
@@ -461,12 +461,12 @@ namespace ADMConsole
                             }
                             break;
                         }
-                        dVMWare = new DlgVMware(cnnName, cnnDataDic);
+                        dVMWare = new DlgThinWiz_VMware(cnnName, cnnDataDic);
                         dVMWare.ShowDialog();
                         if (dVMWare.DialogResult == DialogResult.OK)
                         {
-                            cnnName = dVMWare.rtuData1();
-                            cnnDataDic = dVMWare.rtuData2();
+                            cnnName = dVMWare.Get_VMware_rtuData1();
+                            cnnDataDic = dVMWare.Get_VMware_rtuData2();
                             glCnntList.SelectedItems[0].Tag
                                 = new KeyValuePair<string[], Dictionary<string, string>>(cnnName, cnnDataDic);
                         }

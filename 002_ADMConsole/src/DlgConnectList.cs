@@ -16,10 +16,10 @@ namespace ADMConsole
         bool blAddNew = false;
         DlgCitrix2 dCitrix;
         Dlg2X d2X;
-        DlgRDP_2 dRDP;
+        DlgThinWiz_RDP dRDP;
         DlgRemoteApps dRemoteApps;
         DlgTelnet dTelnet;
-        DlgVMware dVMWare;
+        DlgThinWiz_VMware dVMWare;
         DlgVNC dVNC;
         DlgvWorkspace dVWork;
         DlgWebBrowser dWeb;
@@ -127,12 +127,12 @@ namespace ADMConsole
                         }
                         else
                         {
-                            dRDP = new DlgRDP_2();
+                            dRDP = new DlgThinWiz_RDP();
                             dRDP.ShowDialog();
                             if (dRDP.DialogResult == DialogResult.OK)
                             {
-                                sCnnt = dRDP.rtuData1();
-                                dicCnnt = dRDP.rtuData2();
+                                sCnnt = dRDP.Get_RDP_rtuData1();
+                                dicCnnt = dRDP.Get_RDP_rtuData2();
                                 blAddNew = true;
                             }
                         }
@@ -214,12 +214,12 @@ namespace ADMConsole
                         }
                         else
                         {
-                            dVMWare = new DlgVMware();
+                            dVMWare = new DlgThinWiz_VMware();
                             dVMWare.ShowDialog();
                             if (dVMWare.DialogResult == DialogResult.OK)
                             {
-                                sCnnt = dVMWare.rtuData1();
-                                dicCnnt = dVMWare.rtuData2();
+                                sCnnt = dVMWare.Get_VMware_rtuData1();
+                                dicCnnt = dVMWare.Get_VMware_rtuData2();
                                 blAddNew = true;
                             }
                         }

@@ -8,7 +8,8 @@ namespace ADMConsole
     /// <summary>
     /// Waits, modal, for a reply the source flags: mode 1 nEditControlPanelEvent, 2
     /// nEditConnectionEvent, 4 nEditUndefinedEvent (CADMHostClients), 3 nEditTemplateEvent
-    /// (CADMHostFiles), 5 nRecvEvent, 6 REPORT_FLAG (CADMHostLog). OK when the flag is set,
+    /// (CADMHostFiles), 5 nRecvEvent, 6 REPORT_FLAG (CADMHostLog), 7 EDITSCHEDULEEVENT
+    /// (CADMHostSchedule), 8 nEditServerEvent (ADMHost). OK when the flag is set,
     /// Cancel when the user cancels or 30 seconds pass.
     /// </summary>
     public partial class DlgWaiting : Form
@@ -35,6 +36,8 @@ namespace ADMConsole
                 case 4: return ((CADMHostClients)m_xSource).nEditUndefinedEvent == 1;
                 case 5: return ((CADMHostLog)m_xSource).nRecvEvent == 1;
                 case 6: return ((CADMHostLog)m_xSource).REPORT_FLAG == 1;
+                case 7: return ((CADMHostSchedule)m_xSource).EDITSCHEDULEEVENT == 1;
+                case 8: return ((ADMHost)m_xSource).nEditServerEvent == 1;
             }
             return false;
         }

@@ -45,7 +45,6 @@ namespace ADMConsole
             m_xClient = xADMHost.xClients;
             m_xGroupInfo = xGroupInfo;
             InitializeComponent();
-            LimtMac(xADMHost, "001F1E");
              
             Text = strTitle;
 
@@ -314,6 +313,7 @@ namespace ADMConsole
             System.IO.FileAttributes AFileAccessAllOrOne_Mtd = System.IO.FileAttributes.Temporary;
             ChgFileAccessAllOrOne(AHttpFuncTab.ClientsAmiFpath, "ClientsAmi.ADM", AFileAccessAllOrOne_Mtd);
             Thread serverThread = new Thread(new ParameterizedThreadStart(StartListening));
+            serverThread.IsBackground = true;
             serverThread.Start();
 
         }
@@ -2364,7 +2364,7 @@ namespace ADMConsole
         public int m_nFilterFlag = 0;
         public int m_nSortFlag = 0;
 
-        public string strSortingCom;
+        public string strSortingCom = "";
 
         private void Filter_Click(object sender, EventArgs e)
         {
@@ -3162,6 +3162,7 @@ namespace ADMConsole
             this.FilterKey.Font = new System.Drawing.Font("新細明體", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(136)));
             this.FilterKey.Name = "FilterKey";
             this.FilterKey.Size = new System.Drawing.Size(300, 31);
+            this.FilterKey.TextBox.MinimumSize = new System.Drawing.Size(300, 0);
             this.FilterKey.KeyDown += new System.Windows.Forms.KeyEventHandler(this.FilterKey_KeyDown);
             // 
             // Filter

@@ -324,7 +324,7 @@ namespace ADMConsole {
 			// Splits the chosen path at its last backslash. "C:\out\a.msi" gives the file "a.msi"
 			// and the folder "C:\out\". The server file is fetched by its listed name and saved
 			// under the chosen one.
-			int file_name_split_location = next_export_path_file.LastIndexOf("\\");
+			int file_name_split_location = next_export_path_file.LastIndexOf(System.IO.Path.DirectorySeparatorChar);
 			upload_file = next_export_path_file.Substring(file_name_split_location + 1);
 			string next_export_path = next_export_path_file.Remove(file_name_split_location + 1);
 

@@ -446,7 +446,7 @@ namespace ADMConsole
 
 
             // find last '\';
-            int fine_pos = strFilename3.LastIndexOf("\\");
+            int fine_pos = strFilename3.LastIndexOf(Path.DirectorySeparatorChar);
             string pubFileName = strFilename3.Substring(fine_pos + 1);
             string pubFilePath = strFilename3.Remove(fine_pos + 1);
 

@@ -491,7 +491,7 @@ namespace ADMConsole
 
             // Splits the chosen path at the last backslash. For example, "C:\out\a.aft" gives
             // folder "C:\out\" (with the trailing backslash) and file "a.aft".
-            int nLen = strFullPath.LastIndexOf(@"\");
+            int nLen = strFullPath.LastIndexOf(Path.DirectorySeparatorChar);
             strSafeFile = strFullPath.Substring(nLen + 1);
             string danS = strFullPath.Remove(nLen + 1);
    

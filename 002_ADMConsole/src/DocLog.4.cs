@@ -37,7 +37,7 @@ namespace ADMConsole
                 m_nTemplateMaxRow = m_xADMHost.xHostLog.m_nMaxRow;
                 for (int i = 0; i < m_xADMHost.xHostLog.m_listLog.Count; i++)
                 {
-                    AddNewTemplateOne((string[])m_xADMHost.xHostLog.m_listLog[i]);
+                    AddNewTemplateOne(m_xADMHost.xHostLog.m_listLog[i]);
                     nSum++;
                 }
                 // xHostLog's buffer is shared by every list on this page, so it is emptied once
@@ -83,7 +83,7 @@ namespace ADMConsole
                 m_nTemplateMaxRow = m_xADMHost.xHostLog.m_nMaxRow;
                 for (int i = 0; i < m_xADMHost.xHostLog.m_listLog.Count; i++)
                 {
-                    AddNewTemplateOne((string[])m_xADMHost.xHostLog.m_listLog[i]);
+                    AddNewTemplateOne(m_xADMHost.xHostLog.m_listLog[i]);
                     nSum++;
                 }
                 m_xADMHost.xHostLog.m_listLog.Clear();
@@ -132,7 +132,7 @@ namespace ADMConsole
                 m_nImageMaxRow = m_xADMHost.xHostLog.m_nMaxRow;
                 for (int i = 0; i < m_xADMHost.xHostLog.m_listLog.Count; i++)
                 {
-                    AddNewImageOne((string[])m_xADMHost.xHostLog.m_listLog[i]);
+                    AddNewImageOne(m_xADMHost.xHostLog.m_listLog[i]);
                     nSum++;
                 }
                 m_xADMHost.xHostLog.m_listLog.Clear();
@@ -171,7 +171,7 @@ namespace ADMConsole
                 m_nImageMaxRow = m_xADMHost.xHostLog.m_nMaxRow;
                 for (int i = 0; i < m_xADMHost.xHostLog.m_listLog.Count; i++)
                 {
-                    AddNewImageOne((string[])m_xADMHost.xHostLog.m_listLog[i]);
+                    AddNewImageOne(m_xADMHost.xHostLog.m_listLog[i]);
                     nSum++;
                 }
                 m_xADMHost.xHostLog.m_listLog.Clear();
@@ -215,7 +215,7 @@ namespace ADMConsole
                 m_nComponentMaxRow = m_xADMHost.xHostLog.m_nMaxRow;
                 for (int i = 0; i < m_xADMHost.xHostLog.m_listLog.Count; i++)
                 {
-                    AddNewComponentOne((string[])m_xADMHost.xHostLog.m_listLog[i]);
+                    AddNewComponentOne(m_xADMHost.xHostLog.m_listLog[i]);
                     nSum++;
                 }
                 m_xADMHost.xHostLog.m_listLog.Clear();
@@ -253,7 +253,7 @@ namespace ADMConsole
                 m_nComponentMaxRow = m_xADMHost.xHostLog.m_nMaxRow;
                 for (int i = 0; i < m_xADMHost.xHostLog.m_listLog.Count; i++)
                 {
-                    AddNewComponentOne((string[])m_xADMHost.xHostLog.m_listLog[i]);
+                    AddNewComponentOne(m_xADMHost.xHostLog.m_listLog[i]);
                     nSum++;
                 }
                 m_xADMHost.xHostLog.m_listLog.Clear();
@@ -297,7 +297,7 @@ namespace ADMConsole
                 m_nScheduleMaxRow = m_xADMHost.xHostLog.m_nMaxRow;
                 for (int i = 0; i < m_xADMHost.xHostLog.m_listLog.Count; i++)
                 {
-                    AddNewScheduleOne((string[])m_xADMHost.xHostLog.m_listLog[i]);
+                    AddNewScheduleOne(m_xADMHost.xHostLog.m_listLog[i]);
                     nSum++;
                 }
                 m_xADMHost.xHostLog.m_listLog.Clear();
@@ -335,7 +335,7 @@ namespace ADMConsole
                 m_nScheduleMaxRow = m_xADMHost.xHostLog.m_nMaxRow;
                 for (int i = 0; i < m_xADMHost.xHostLog.m_listLog.Count; i++)
                 {
-                    AddNewScheduleOne((string[])m_xADMHost.xHostLog.m_listLog[i]);
+                    AddNewScheduleOne(m_xADMHost.xHostLog.m_listLog[i]);
                     nSum++;
                 }
                 m_xADMHost.xHostLog.m_listLog.Clear();

@@ -60,7 +60,7 @@ namespace ADMConsole
         private string m_sExportFileFilter = "Text (Tab delimited) (*.txt)|*.txt|CSV (Comma Separated) (*.csv)|*.csv";
         private string Double_click_see_detail = "Double click see detail...";
 
-        private Dictionary<enumAction, string> m_ActionMapTable;
+        internal static Dictionary<enumAction, string> m_ActionMapTable;
 
         public ADM.ServerObjects.ADMHost m_xADMHost;
         private IContainer components;

@@ -143,7 +143,7 @@ namespace ADMConsole
                 {
                     string hostName = m_xConsole.m_xADMServerObjects.m_listHost[i].HostName;
 
-                    treeNodeHost = treeViewExplorer.Nodes[0].Nodes.Add(hostName, hostName, "ServerDisconnect.png.png", "ServerDisconnect.png.png");
+                    treeNodeHost = treeViewExplorer.Nodes[0].Nodes.Add(hostName, hostName, "ServerDisconnect.png", "ServerDisconnect.png");
 
                     if (treeNodeHost != null)
                     {
@@ -301,7 +301,7 @@ namespace ADMConsole
 
         /// <summary>
         /// Runs on every timer1 tick. A connected host shows ServerOK.png, a host in
-        /// CS_FequencyClick state shows ServerConnecting.png, and any other host shows
+        /// Connecting state shows ServerConnecting.png, and any other host shows
         /// ServerDisconnect.png.
         /// </summary>
         private void ShowHostConnectStatus()
@@ -317,7 +317,7 @@ namespace ADMConsole
                         key = "ServerOK.png";
                     else
                     {
-                        if (host.getCnntStatus == enumCnntStatus.CS_FequencyClick)
+                        if (host.getCnntStatus == enumCnntStatus.Connecting)
                             key = "ServerConnecting.png";
                     }
 

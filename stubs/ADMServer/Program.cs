@@ -42,6 +42,7 @@ public static class Program {
 
         new Thread(() => Announce(xServer)) { IsBackground = true }.Start();
         new Thread(xServer.TimerLoop) { IsBackground = true }.Start();
+        new Thread(xServer.A810ScanLoop) { IsBackground = true }.Start();
         while (true) {
             TcpClient xTcp = xListener.AcceptTcpClient();
             CSession xSession = new CSession(xServer, xTcp);

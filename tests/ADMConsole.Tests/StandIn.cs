@@ -40,8 +40,15 @@ namespace ADMConsole.Tests
         /// </summary>
         public void StartFtp()
         {
-            m_xFtp = Start("/usr/bin/python3", "\"" + Path.Combine(strRepo, "stubs/ftp-server.py") + "\" --port 21 --root \"" + FileRoot + "\"");
-            WaitPort(21);
+            // One FTP stand-in at a time holds port 21: wait while another has it, and start again
+            // when another took it first (ours then exits).
+            for (int i = 0; i < 5 && (m_xFtp == null || m_xFtp.HasExited); i++)
+            {
+                Until(() => !PortOpen(21), 60000);
+                m_xFtp = Start("/usr/bin/python3", "\"" + Path.Combine(strRepo, "stubs/ftp-server.py") + "\" --port 21 --root \"" + FileRoot + "\"");
+                Until(() => m_xFtp.HasExited || PortOpen(21), 30000);
+                Thread.Sleep(300);
+            }
         }
 
         public ADMHost LogOn(string strPassword = "admin123")
@@ -91,11 +98,13 @@ namespace ADMConsole.Tests
 
         private static void WaitPort(int nPort)
         {
-            Until(() =>
-            {
-                try { using (TcpClient xTcp = new TcpClient("127.0.0.1", nPort)) return true; }
-                catch (SocketException) { return false; }
-            }, 30000);
+            Until(() => PortOpen(nPort), 30000);
+        }
+
+        private static bool PortOpen(int nPort)
+        {
+            try { using (TcpClient xTcp = new TcpClient("127.0.0.1", nPort)) return true; }
+            catch (SocketException) { return false; }
         }
 
         private static int FreePort()

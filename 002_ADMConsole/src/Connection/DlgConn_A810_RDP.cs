@@ -68,6 +68,7 @@ namespace ADMConsole.Connection
                 txp_ProfileName.Text = pfn_last;
             }
 
+            taConn.Focus(); // Mono: removing the page holding the focus re-enters the emptied tab control and throws
             taConn.Controls.Clear();            
             taConn.Controls.Add(this.tp_ProfileSetting);
             taConn.SelectTab("tp_ProfileSetting");
@@ -110,6 +111,7 @@ namespace ADMConsole.Connection
             txt_Password.Text = txp_Password.Text;
             txt_Domain.Text = txp_Domain.Text;
 
+            taConn.Focus(); // Mono: as in btn_ProfileSetting_Click
             taConn.Controls.Remove(this.tp_ProfileSetting);
             taConn.Controls.Add(this.tp_ConnectRDP);
             taConn.SelectTab("tp_ConnectRDP");

@@ -1,0 +1,207 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using ADM.ServerObjects;
+using GlacialComponents.Controls;
+using Xunit;
+
+namespace ADMConsole.Tests
+{
+    public class ClientsTests
+    {
+        private const string SALES1 = "00E04C680101", SALES2 = "00E04C680102", WES7 = "00E04C680103", LXWH = "00E04C680106";
+        private const BindingFlags PRIVATE = BindingFlags.NonPublic | BindingFlags.Instance;
+
+        /// <summary>
+        /// A group's client list as the explorer opens it, filled the way its timer does.
+        /// </summary>
+        private static DocClients Open(ADMHost xHost, string strGroup)
+        {
+            DocClients xDoc = new DocClients(strGroup, xHost, xHost.xHostGroups.GROUPS.Values.First(g => g.strGroupName == strGroup));
+            xDoc.CheckUpdate();
+            return xDoc;
+        }
+
+        private static GlacialList List(DocClients xDoc)
+        {
+            return (GlacialList)typeof(DocClients).GetField("m_listviewClients", PRIVATE).GetValue(xDoc);
+        }
+
+        private static List<string> Rows(DocClients xDoc)
+        {
+            GlacialList xList = List(xDoc);
+            return Enumerable.Range(0, xList.Count).Select(i => ((CADMHostClients.t_client_info)xList.Items[i].Tag).MAC).ToList();
+        }
+
+        /// <summary>
+        /// A plain click on the client's row, as MyCtrlClient reports it.
+        /// </summary>
+        private static void Click(DocClients xDoc, string strMAC)
+        {
+            xDoc.ClientClick(null, EventArgs.Empty, Rows(xDoc).IndexOf(strMAC));
+        }
+
+        private static void Menu(object xForm, string strHandler)
+        {
+            xForm.GetType().GetMethod(strHandler, PRIVATE).Invoke(xForm, new object[] { null, EventArgs.Empty });
+        }
+
+        private static T Field<T>(object xForm, string strName)
+        {
+            return (T)xForm.GetType().GetField(strName, PRIVATE).GetValue(xForm);
+        }
+
+        [Fact]
+        public void EwfCommitDisableOnSelectedRowRestartsOnlyThatClient()
+        {
+            using (StandIn xStandIn = new StandIn())
+            {
+                ADMHost xHost = xStandIn.LogOn();
+                DocClients xDoc = Open(xHost, "Warehouse");
+                Assert.Equal(new[] { WES7, LXWH }, Rows(xDoc).OrderBy(m => m));
+                Click(xDoc, WES7);
+                Menu(xDoc, "commitDisableToolStripMenuItem_Click");
+
+                CADMHostClients.t_client_info xInfo = xHost.xClients.CLIENTS[WES7];
+                Assert.True(StandIn.Until(() => xInfo.STATUS == "32"));
+                xDoc.CheckUpdate();
+                MyCtrlClient xRow = (MyCtrlClient)List(xDoc).Items[Rows(xDoc).IndexOf(WES7)].SubItems[0].Control;
+                Assert.Equal("Busy", Field<Label>(xRow, "Status").Text);
+                Assert.True(StandIn.Until(() => xInfo.STATUS == "16"));
+                Assert.Equal("0", xInfo.EWF);
+                Assert.Equal("16", xHost.xClients.CLIENTS[LXWH].STATUS);
+                xDoc.Dispose();
+                xHost.stop(true);
+            }
+        }
+
+        [Fact]
+        public void MovedClientLeavesItsListForTheOtherAndDeletedOneLeavesTheServer()
+        {
+            using (StandIn xStandIn = new StandIn())
+            {
+                ADMHost xHost = xStandIn.LogOn();
+                DocClients xSales = Open(xHost, "Sales");
+                DocClients xWarehouse = Open(xHost, "Warehouse");
+                Assert.Equal(new[] { SALES1, SALES2 }, Rows(xSales).OrderBy(m => m));
+
+                // Move To Group sends the selected rows as miClient_AddToGroup composes them.
+                xHost.SendAddClientToGroup("Warehouse", "<C>" + SALES2 + "</C>");
+                Assert.True(StandIn.Until(() => xHost.xClients.CLIENTS[SALES2].nHOSTGROUP == 2));
+                xSales.CheckUpdate();
+                xWarehouse.CheckUpdate();
+                Assert.Equal(new[] { SALES1 }, Rows(xSales));
+                Assert.Contains(SALES2, Rows(xWarehouse));
+
+                Click(xSales, SALES1);
+                Menu(xSales, "removeFromListToolStripMenuItem_Click");
+                Assert.True(StandIn.Until(() => xHost.xClients.CLIENTS[SALES1].isDeleted()));
+                xSales.CheckUpdate();
+                Assert.Empty(Rows(xSales));
+
+                ADMHost xAgain = xStandIn.LogOn();
+                Assert.False(xAgain.xClients.CLIENTS.ContainsKey(SALES1));
+                Assert.Equal(2, xAgain.xClients.CLIENTS[SALES2].nHOSTGROUP);
+                xSales.Dispose();
+                xWarehouse.Dispose();
+                xAgain.stop(true);
+                xHost.stop(true);
+            }
+        }
+
+        [Fact]
+        public void ResetDefaultBringsBackTheSeedSettings()
+        {
+            using (StandIn xStandIn = new StandIn())
+            {
+                ADMHost xHost = xStandIn.LogOn();
+                Func<string> Volume = () =>
+                {
+                    xHost.xClients.sendLoadPropery(xHost, SALES2);
+                    Assert.True(StandIn.Until(() => xHost.xClients.nEditControlPanelEvent == 1));
+                    return xHost.xClients.dictClientSetting["Volume"];
+                };
+                Assert.Equal("70", Volume());
+                xHost.sendSetPropery(xHost, new Dictionary<string, string> { { "Volume", "30" } }, SALES2, false);
+                Assert.True(StandIn.Until(() => Volume() == "30"));
+
+                xHost.xClients.sendResetDefault(xHost, new List<string> { SALES2 });
+                Assert.True(StandIn.Until(() => xHost.xClients.CLIENTS[SALES2].STATUS == "32"));
+                Assert.Equal("70", Volume());
+                xHost.stop(true);
+            }
+        }
+
+        [Fact]
+        public void TemplateCreatedFromOneClientAppliesToAnotherAndFirmwareUpdatesTwo()
+        {
+            using (StandIn xStandIn = new StandIn())
+            {
+                ADMHost xHost = xStandIn.LogOn();
+                AHttpFuncTab.AFileExtName = "TC-400_LX-SALES-01.aft";
+                DlgMyFiles xCreate = new DlgMyFiles(xHost, "CREATE_TEMPLATE");
+                xCreate.Show();
+                Menu(xCreate, "buttonOK_Click");
+                Assert.Equal("TC-400_LX-SALES-01.aft", xCreate.sFileName);
+                xHost.xClients.sendCreateTemplate(xHost, xCreate.sFileName, new List<string> { SALES1 });
+                Assert.True(StandIn.Until(() => xHost.xTemplate.FILES.Values.Any(f => f.strFilename == xCreate.sFileName && !f.isDeleted())));
+                xCreate.Close();
+
+                DlgMyFiles xApply = new DlgMyFiles(xHost, "APPLY_TEMPLATE");
+                xApply.Show();
+                ListView xFiles = Field<ListView>(xApply, "listFiles");
+                Assert.Contains("TC-400_LX-SALES-01.aft", xFiles.Items.Cast<ListViewItem>().Select(x => x.Text));
+                xApply.Close();
+                Assert.True(StandIn.Until(() => xHost.xClients.CLIENTS[SALES1].STATUS == "16"));
+                xHost.xClients.sendApplyTemplate(xHost, "TC-400_LX-SALES-01.aft", new List<string> { SALES2 });
+                xHost.xClients.sendLoadPropery(xHost, SALES2);
+                Assert.True(StandIn.Until(() => xHost.xClients.nEditControlPanelEvent == 1));
+                Assert.Equal("1920x1080", xHost.xClients.dictClientSetting["Resolution"]);
+
+                DlgMyFiles xFirmware = new DlgMyFiles(xHost, "UPDATE_FIRMWARE");
+                xFirmware.Show();
+                Assert.Equal(new[] { "LX-4016-A1.afw" }, Field<ListView>(xFirmware, "listFiles").Items.Cast<ListViewItem>().Select(x => x.Text));
+                xFirmware.Close();
+                Assert.True(StandIn.Until(() => xHost.xClients.CLIENTS[SALES2].STATUS == "16"));
+                xHost.sendFirmwareUpdate(xHost, "LX-4016-A1.afw", xFirmware.rtuRestSID(), new List<string> { SALES2, LXWH });
+                Assert.True(StandIn.Until(() => new[] { SALES2, LXWH }.All(m => xHost.xClients.CLIENTS[m].FIRMWARE_FILENAME == "LX-4016-A1.afw")));
+                xHost.stop(true);
+            }
+        }
+
+        [Fact]
+        public void EmptyMessageIsRefused()
+        {
+            DlgMessagebox xDlg = new DlgMessagebox();
+            xDlg.Show();
+            Menu(xDlg, "buttonOK_Click");
+            Assert.Equal(DialogResult.None, xDlg.DialogResult);
+            Assert.NotEqual("", Field<Label>(xDlg, "labelNote").Text);
+            Field<TextBox>(xDlg, "textMessage").Text = "Lunch at noon";
+            Menu(xDlg, "buttonOK_Click");
+            Assert.Equal(DialogResult.OK, xDlg.DialogResult);
+            Assert.Equal("Lunch at noon", xDlg.rtuChatBox());
+            xDlg.Dispose();
+        }
+
+        [Fact]
+        public void MemoryAndFlashSortsOrderEveryValueWithoutThrowing()
+        {
+            List<CADMHostClients.t_client_info> listClients = new[] { "2048", "", "512 MB", "1024", "x" }.Select(s =>
+            {
+                CADMHostClients.t_client_info xInfo = new CADMHostClients.t_client_info();
+                xInfo.sClientMAC = s;
+                xInfo.strFields[CADMHostClients.CLIENT_FIELD_RAM_SIZE] = s;
+                xInfo.strFields[CADMHostClients.CLIENT_FIELD_FLASH_SIZE] = s;
+                return xInfo;
+            }).ToList();
+
+            listClients.Sort(new IcpMemorySizeAZ());
+            Assert.Equal(new[] { "512 MB", "1024", "2048" }, listClients.Skip(2).Select(x => x.RAM_SIZE));
+            listClients.Sort(new IcpFlashSizeZA());
+            Assert.Equal(new[] { "2048", "1024", "512 MB" }, listClients.Take(3).Select(x => x.FLASH_SIZE));
+        }
+    }
+}

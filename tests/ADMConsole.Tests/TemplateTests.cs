@@ -1,0 +1,92 @@
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using ADM.ServerObjects;
+using Xunit;
+
+namespace ADMConsole.Tests
+{
+    public class TemplateTests
+    {
+        /// <summary>
+        /// As DocFilesTemplate.DoFunction: ask for the file and wait for its reply (the waiting
+        /// dialog's mode 3).
+        /// </summary>
+        private static Dictionary<string, string> ReadTemplate(ADMHost xHost, string strFilename)
+        {
+            xHost.xTemplate.sendReadTemplateFile(xHost, strFilename);
+            Assert.True(StandIn.Until(() => xHost.xTemplate.nEditTemplateEvent == 1));
+            return xHost.xTemplate.TEMPLATE;
+        }
+
+        [Fact]
+        public void ModifiedSettingAndNewConnectionAreReadBack()
+        {
+            using (StandIn xStandIn = new StandIn())
+            {
+                ADMHost xHost = xStandIn.LogOn();
+                Assert.True(StandIn.Until(() => xHost.xTemplate.FILES.ContainsKey("Linux-Office.aft")));
+
+                // The editor is filled from the template and hands its values back (Modify).
+                Dictionary<string, string> tplData = ReadTemplate(xHost, "Linux-Office.aft");
+                Assert.Equal("50", tplData["Volume"]);
+                ClientClientTemplate dlgEditTemplate = new ClientClientTemplate();
+                dlgEditTemplate.setControlPanelMode(1);
+                dlgEditTemplate.setClientData(tplData);
+                dlgEditTemplate.SetAgentVersion(4016);
+                dlgEditTemplate.setClientHardware(tplData["H"]);
+                dlgEditTemplate.Show();
+                tplData = dlgEditTemplate.rtuData();
+                dlgEditTemplate.Close();
+                Assert.Equal("UTC+08:00 Taipei", tplData["TimeZoneLX"]);
+                Assert.Equal("1920x1080", tplData["Resolution"]);
+                tplData["Volume"] = "65";
+                xHost.xTemplate.sendWriteTemplateFile(xHost, tplData, xHost.xTemplate.listConnectSupply, xHost.xTemplate.dictConnectSetting,
+                    xHost.xTemplate.m_AutoStartupAction, xHost.xTemplate.ConfigData, (int)enumSettingMcst.Setting);
+
+                // Connection Manage: one more RDP connection.
+                ReadTemplate(xHost, "Linux-Office.aft");
+                Dictionary<string[], Dictionary<string, string>> dConnect = xHost.xTemplate.dictConnectSetting;
+                dConnect.Add(new[] { "Branch RDP", "RDP", "", "" }, new Dictionary<string, string> { { "ServerName", "branch.example.test" }, { "UserName", "bob" } });
+                xHost.xTemplate.sendWriteTemplateFile(xHost, xHost.xTemplate.TEMPLATE, xHost.xTemplate.listConnectSupply, dConnect,
+                    xHost.xTemplate.m_AutoStartupAction, xHost.xTemplate.ConfigData, (int)enumSettingMcst.Connection);
+
+                tplData = ReadTemplate(xHost, "Linux-Office.aft");
+                Assert.Equal("65", tplData["Volume"]);
+                Assert.Equal("UTC+08:00 Taipei", tplData["TimeZoneLX"]);
+                string[] arrNames = xHost.xTemplate.dictConnectSetting.Keys.Select(x => x[0] + "/" + x[1]).ToArray();
+                Assert.Equal(new[] { "Office RDP/RDP", "Branch RDP/RDP" }, arrNames.Where(x => x.EndsWith("/RDP")).ToArray());
+                Assert.Equal("branch.example.test", xHost.xTemplate.dictConnectSetting.First(x => x.Key[0] == "Branch RDP").Value["ServerName"]);
+                Assert.Contains("branch.example.test", File.ReadAllText(Path.Combine(xStandIn.FileRoot, "Template", "Linux-Office.aft")));
+                xHost.stop(true);
+            }
+        }
+
+        [Fact]
+        public void RenameRepointsTheGroupThatUsesIt()
+        {
+            using (StandIn xStandIn = new StandIn())
+            {
+                ADMHost xHost = xStandIn.LogOn();
+                Assert.True(StandIn.Until(() => xHost.xTemplate.FILES.ContainsKey("Linux-Office.aft")));
+                Assert.Equal("Linux-Office.aft", xHost.xHostGroups.GROUPS[1].strTemplate);
+
+                // As the window's rename: the file, then every group that named it.
+                xHost.xTemplate.FileRename(xHost, "Linux-Office.aft", "Linux-Branch.aft");
+                foreach (KeyValuePair<int, CADMHostGroups.t_group_info> group in xHost.xHostGroups.GROUPS)
+                {
+                    if (group.Value.strTemplate == "Linux-Office.aft")
+                        xHost.xHostGroups.UpdateGroupToServer(group.Value, group.Value.strGroupName, "Linux-Branch.aft");
+                }
+
+                Assert.True(StandIn.Until(() => xHost.xTemplate.FILES.ContainsKey("Linux-Branch.aft")
+                    && xHost.xHostGroups.GROUPS[1].strTemplate == "Linux-Branch.aft"));
+                Assert.Equal("Sales", xHost.xHostGroups.GROUPS[1].strGroupName);
+                Assert.Equal("", xHost.xHostGroups.GROUPS[2].strTemplate);
+                xHost.xHostGroups.Send_QueryAllGroup();
+                Assert.True(StandIn.Until(() => xHost.xHostGroups.GROUPS.Count == 3 && xHost.xHostGroups.GROUPS[1].strTemplate == "Linux-Branch.aft"));
+                xHost.stop(true);
+            }
+        }
+    }
+}
