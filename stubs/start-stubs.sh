@@ -32,7 +32,8 @@ if [ ! -f "$DLL" ] || [ -n "$(find "$HERE/ADMServer" -path '*/bin' -prune -o -pa
   dotnet build "$HERE/ADMServer/ADMServer.csproj" -nologo -v q
 fi
 
-nohup dotnet "$DLL" --port "$PORT" --work "$WORK" > "$WORK/admserver.log" 2>&1 &
+# Run through its own launcher, so the process is named ADMServer as the console checks for.
+nohup "${DLL%.dll}" --port "$PORT" --work "$WORK" > "$WORK/admserver.log" 2>&1 &
 echo $! > "$WORK/admserver.pid"
 for i in $(seq 1 100); do
   if (exec 3<>"/dev/tcp/127.0.0.1/$PORT") 2>/dev/null; then break; fi

@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
 using ADM.ServerObjects;
+using Microsoft.VisualBasic;
 using MyUILib.WinFormsUI.Docking;
 
 namespace ADMConsole
@@ -24,6 +25,7 @@ namespace ADMConsole
                 MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
                 m_xADMServerObjects.RemoveHost(xHost);
+                m_xExplorer.RefreshData();
             }
         }
 
@@ -67,23 +69,19 @@ namespace ADMConsole
 
         public void AddGroup(ADMHost xHost)
         {
-            CDialogFileRename dlg = new CDialogFileRename();
-            dlg.Text = "Add Group";
-            dlg.onLoad("");
-            if (dlg.ShowDialog(this) == DialogResult.OK)
+            string strName = Interaction.InputBox("Group name:", "Add Group", "").Trim();
+            if (strName.Length > 0)
             {
-                xHost.xHostGroups.AddGroupToServer(dlg.rtuNewName(), "");
+                xHost.xHostGroups.AddGroupToServer(strName, "");
             }
         }
 
         public void ModifyGroupPropties(ADMHost xHost, CADMHostGroups.t_group_info xGroupInfo)
         {
-            CDialogFileRename dlg = new CDialogFileRename();
-            dlg.Text = "Group Properties";
-            dlg.onLoad(xGroupInfo.strGroupName);
-            if (dlg.ShowDialog(this) == DialogResult.OK)
+            string strName = Interaction.InputBox("Group name:", "Group Properties", xGroupInfo.strGroupName).Trim();
+            if (strName.Length > 0 && strName != xGroupInfo.strGroupName)
             {
-                xHost.xHostGroups.UpdateGroupToServer(xGroupInfo, dlg.rtuNewName(), xGroupInfo.strTemplate);
+                xHost.xHostGroups.UpdateGroupToServer(xGroupInfo, strName, xGroupInfo.strTemplate);
             }
         }
     }

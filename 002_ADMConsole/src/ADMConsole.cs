@@ -110,6 +110,10 @@ namespace ADMConsole
         {
             m_xADMServerObjects.m_listHost.Add(xHost);
             m_xADMServerObjects.m_xLocalTaskes.AddTask(xHost.xTaskInfo);
+            if (m_xExplorer != null)
+            {
+                m_xExplorer.RefreshData();
+            }
         }
 
         public void OptionSetting()

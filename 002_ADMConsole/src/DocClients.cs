@@ -45,6 +45,7 @@ namespace ADMConsole
             m_xClient = xADMHost.xClients;
             m_xGroupInfo = xGroupInfo;
             InitializeComponent();
+            LimtMac(xADMHost, "001F1E");
              
             Text = strTitle;
 

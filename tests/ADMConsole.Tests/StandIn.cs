@@ -17,13 +17,14 @@ namespace ADMConsole.Tests
     public sealed class StandIn : IDisposable
     {
         public static readonly string strRepo = FindRepo();
-        public readonly int nPort = FreePort();
+        public readonly int nPort;
         public readonly string strWork = Path.Combine(Path.GetTempPath(), "admtest-" + Guid.NewGuid().ToString("N"));
         private Process m_xServer;
         private Process m_xFtp;
 
-        public StandIn()
+        public StandIn(int nOnPort = 0)
         {
+            nPort = nOnPort > 0 ? nOnPort : FreePort();
             string strDll = Path.Combine(strRepo, "stubs/ADMServer/bin/Debug/net10.0/ADMServer.dll");
             m_xServer = Start("dotnet", "\"" + strDll + "\" --port " + nPort + " --work \"" + strWork + "\" --delay 1");
             WaitPort(nPort);
