@@ -8,6 +8,9 @@ using System.Threading;
 using ADM;
 using ADM.ServerObjects;
 
+// Windows Forms under Mono does not take forms built on several threads at once.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace ADMConsole.Tests
 {
     /// <summary>
