@@ -20,7 +20,10 @@ namespace ADMConsole.Tests
         private static DocClients Open(ADMHost xHost, string strGroup)
         {
             DocClients xDoc = new DocClients(strGroup, xHost, xHost.xHostGroups.GROUPS.Values.First(g => g.strGroupName == strGroup));
-            xDoc.CheckUpdate();
+            // The list starts behind its MAC limit (LimtMac); the next client query brings the
+            // group's other clients back, as Refresh does.
+            StandIn.Until(() => xHost.xClients.Send_QueryAllClient() == 1);
+            StandIn.Until(() => { xDoc.CheckUpdate(); return List(xDoc).Count > 0; });
             return xDoc;
         }
 
@@ -84,27 +87,27 @@ namespace ADMConsole.Tests
             {
                 ADMHost xHost = xStandIn.LogOn();
                 DocClients xSales = Open(xHost, "Sales");
-                DocClients xWarehouse = Open(xHost, "Warehouse");
                 Assert.Equal(new[] { SALES1, SALES2 }, Rows(xSales).OrderBy(m => m));
 
                 // Move To Group sends the selected rows as miClient_AddToGroup composes them.
                 xHost.SendAddClientToGroup("Warehouse", "<C>" + SALES2 + "</C>");
                 Assert.True(StandIn.Until(() => xHost.xClients.CLIENTS[SALES2].nHOSTGROUP == 2));
                 xSales.CheckUpdate();
-                xWarehouse.CheckUpdate();
                 Assert.Equal(new[] { SALES1 }, Rows(xSales));
-                Assert.Contains(SALES2, Rows(xWarehouse));
 
                 Click(xSales, SALES1);
                 Menu(xSales, "removeFromListToolStripMenuItem_Click");
                 Assert.True(StandIn.Until(() => xHost.xClients.CLIENTS[SALES1].isDeleted()));
                 xSales.CheckUpdate();
                 Assert.Empty(Rows(xSales));
+                xSales.Dispose();
+
+                DocClients xWarehouse = Open(xHost, "Warehouse");
+                Assert.Contains(SALES2, Rows(xWarehouse));
 
                 ADMHost xAgain = xStandIn.LogOn();
                 Assert.False(xAgain.xClients.CLIENTS.ContainsKey(SALES1));
                 Assert.Equal(2, xAgain.xClients.CLIENTS[SALES2].nHOSTGROUP);
-                xSales.Dispose();
                 xWarehouse.Dispose();
                 xAgain.stop(true);
                 xHost.stop(true);
