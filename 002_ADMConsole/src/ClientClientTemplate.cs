@@ -300,42 +300,16 @@ namespace ADMConsole
         /// Resolution and MHz are one-dimensional, while the colour, keyboard layout and time zone
         /// tables below are two-dimensional. Code that indexes them must use the matching rank.
         /// </summary>
-        private String[] Resolution = new string[] {  "640x480", "800x600", "1024x768"
-                                              , "1280x1024", "1400x1050", "1600x1200", "1920x1440"
-                                              , "1152x864", "1440x900", "1680x1050", "1920x1080", "1920x1200"
-        };
-        private String[] MHz = new string[] { "60", "72" };
-        private String[,] Colors = new string[,] { {"16","0"},{"256","1"},{"16bit","2"},{"24bit","3"},{"32bit","4"}
-                                           ,{"High Color (16Bit)","16"},{"True Color (24Bit)","24"},{"True Color (32Bit)","32"}};
-        private String[,] KeyboardLayout = new string[,] { { "Arabic (101)", "0" }, { "Belgian French", "1" }, { "Dutch (Belgium)", "2" }, { "Portuguese (Brazil ABNT)", "3" }, { "Portuguese (Brazil ABNT2)", "4" }, { "Bulgarian", "5" }, { "Bulgarian (Latin)", "6" }, { "Bulgarian (phonetic layout)", "7" }, { "Bulgarian (Typewriter)", "8" }, { "Canadian French", "9" }, { "Canadian French (legacy)", "10" }, { "Canadian Multilingual Standard", "11" }, { "Czech", "12" }, { "Czech (QWERTY)", "13" }, { "Czech Programmers", "14" }, { "Danish", "15" }, { "Divehi Phonetic", "16" }, { "Divehi Typewriter", "17" }, { "Dutch", "18" }, { "Dzongkha", "19" }, { "English (Australian)", "20" }, { "English (British)", "21" }, { "English (Colemak)", "22" }, { "English (Dvorak)", "23" }, { "English (Irish)", "24" }, { "English (United States-Intl)", "25" }, { "English (US)", "26" }, { "English (United States-Dvorak for right hand)", "27" }, { "English (United States-Dvorak for left hand)", "28" }, { "Estonian", "29" }, { "Finnish", "30" }, { "French", "31" }, { "French (legacy, AZERTY)", "32" }, { "French (Standard, AZERTY)", "33" }, { "Georgian", "34" }, { "Georgian (QWERTY)", "35" }, { "German", "36" }, { "German (E2)", "37" }, { "German (Neo)", "38" }, { "German (IBM Multilingual)", "39" }, { "Greek", "40" }, { "Greek (220)", "41" }, { "Greek (220) Latin", "42" }, { "Greek (319)", "43" }, { "Greek (319) Latin", "44" }, { "Greek (319)(Pold)", "45" }, { "Greek (Latin)", "46" }, { "Greek (Pold)", "47" }, { "Hebrew", "48" }, { "Hungarian", "49" }, { "Icelandic", "50" }, { "Indian Sanskrit", "51" }, { "Italian", "52" }, { "Japanese", "53" }, { "Kurdish (Dunsaret Adiman Qbe)", "54" }, { "Kurdish, Kurmanji (Rojava Popular Tif)", "55" }, { "Kyrgyz", "56" }, { "Kyrgyz (phonetic)", "57" }, { "Latin American", "58" }, { "Latvian", "59" }, { "Latvian (Legacy)", "60" }, { "Lithuanian", "61" }, { "Lithuanian IBM", "62" }, { "Luxembourgish", "63" }, { "Maltese UK", "64" }, { "Maltese US", "65" }, { "Mongolian (Cyrillic)", "66" }, { "Mongolian (Cyrillic, Win7 compatibility)", "67" }, { "Mongolian (Cyrillic, Legacy)", "68" }, { "Mongolian (Cyrillic, Legacy with Menksoft keys)", "69" }, { "Mongolian (PC)", "70" }, { "Mongolian (Menksoft Legacy)", "71" }, { "Nepali Inscript", "72" }, { "Nepali Inscript (Basic)", "73" }, { "Nepali Romanized", "74" }, { "Norwegian", "75" }, { "Persian", "76" }, { "Persian Standard", "77" }, { "Polish", "78" }, { "Polish 214", "79" }, { "Polish Programmers", "80" }, { "Portuguese", "81" }, { "Romanian", "82" }, { "Romanian (Programmers)", "83" }, { "Russian", "84" }, { "Russian (Typewriter)", "85" }, { "Russian (Cyrillic) (Phonetic with firm signs layout)", "86" }, { "Russian (Cyrillic) (Phonetic with soft and firm signs layout)", "87" }, { "Serbian Latin", "88" }, { "Serbian Cyrillic", "89" }, { "Sinhala", "90" }, { "Slovak", "91" }, { "Slovak (QWERTY)", "92" }, { "Slovenian", "93" }, { "Spanish Variation", "94" }, { "Spanish", "95" }, { "Spanish variation for Latin American", "96" }, { "Swedish", "97" }, { "Swiss French", "98" }, { "Swiss German", "99" }, { "Tajik", "100" }, { "Turkish F", "101" }, { "Turkish Q", "102" }, { "Ukrainian", "103" }, { "United Kingdom Extended", "104" }, { "Ukrainian (Enhanced)", "105" }, { "United States-International", "106" }, { "Uzbek Cyrillic", "107" }, { "Uzbek Latin", "108" }, { "Korean", "109" }, { "Japanese", "110" } , { "Russian", "111" } };
+        private String[] Resolution = ClientControlPanelForTemplate.Resolution;
+        private String[] MHz = ClientControlPanelForTemplate.MHz;
+        private String[,] Colors = ClientControlPanelForTemplate.Colors;
+        private String[,] KeyboardLayout = ClientControlPanelForTemplate.KeyboardLayout;
         /// <summary>
         /// wes_timezone and timezone are two separate tables. Reading from one does not change the
         /// other, so an index valid in one is not thereby valid in the other.
         /// </summary>
-        private String[,] wes_timezone = new string[,] {
-                                                    { "UTC+12:00 Auckland", "New Zealand Standard Time" }, { "UTC+11:00 Solomon Is.", "Central Pacific Standard Time" }, { "UTC+10:00 Brisbane", "E. Australia Standard Time" },
-                                                    { "UTC+09:30 Darwin", "AUS Central Standard Time" }, { "UTC+09:00 Tokyo", "Tokyo Standard Time" }, { "UTC+08:00 Taipei", "Taipei Standard Time" },
-                                                    { "UTC+07:00 Jakarta", "SE Asia Standard Time" }, { "UTC+06:00 Dhaka", "Bangladesh Standard Time" }, { "UTC+05:30 Mumbai", "India Standard Time" },
-                                                    { "UTC+05:00 Islamabad", "Pakistan Standard Time" }, { "UTC+04:00 Abu Dhabi", "Arabian Standard Time" }, { "UTC+03:30 Tehran", "Iran Standard Time" },
-                                                    { "UTC+03:00 Moscow", "Russian Standard Time" }, { "UTC+02:00 Cairo", "Egypt Standard Time" }, { "UTC+01:00 Berlin", "W. Europe Standard Time" },
-                                                    { "UTC London", "GMT Standard Time" }, { "UTC-01:00 Azores", "Azores Standard Time" }, { "UTC-02:00 Fernando de Noronha", "UTC-02" },
-                                                    { "UTC-03:00 Sao Paulo", "E. South America Standard Time" }, { "UTC-03:30 Newfoundland", "Newfoundland Standard Time" }, { "UTC-04:00 Atlantic Time", "Atlantic Standard Time" },
-                                                    { "UTC-05:00 Eastern Time", "Eastern Standard Time" }, { "UTC-06:00 Central Time", "Central Standard Time" }, { "UTC-07:00 Mountain Time", "Mountain Standard Time" },
-                                                    { "UTC-08:00 Pacific Time", "Pacific Standard Time" }, { "UTC-09:00 Alaska Time", "Alaskan Standard Time" }, { "UTC-10:00 Hawaii Time", "Hawaiian Standard Time" },
-                                                    { "UTC-11:00 Midway Is.", "UTC-11" }
-        };
-        private String[,] timezone = new string[,] {
-                                                    { "UTC+12:00 Auckland", "0", "New Zealand Standard Time" }, { "UTC+11:00 Solomon Is.", "1", "Central Pacific Standard Time" }, { "UTC+10:00 Brisbane", "2", "E. Australia Standard Time" },
-                                                    { "UTC+09:30 Darwin", "3", "AUS Central Standard Time" }, { "UTC+09:00 Tokyo", "4", "Tokyo Standard Time" }, { "UTC+08:00 Taipei", "5", "Taipei Standard Time" },
-                                                    { "UTC+07:00 Jakarta", "6", "SE Asia Standard Time" }, { "UTC+06:00 Dhaka", "7", "Bangladesh Standard Time" }, { "UTC+05:30 Mumbai", "8", "India Standard Time" },
-                                                    { "UTC+05:00 Islamabad", "9", "Pakistan Standard Time" }, { "UTC+04:00 Abu Dhabi", "10", "Arabian Standard Time" }, { "UTC+03:30 Tehran", "11", "Iran Standard Time" },
-                                                    { "UTC+03:00 Moscow", "12", "Russian Standard Time" }, { "UTC+02:00 Cairo", "13", "Egypt Standard Time" }, { "UTC+01:00 Berlin", "14", "W. Europe Standard Time" },
-                                                    { "UTC London", "15", "GMT Standard Time" }, { "UTC-01:00 Azores", "16", "Azores Standard Time" }, { "UTC-02:00 Fernando de Noronha", "17", "UTC-02" },
-                                                    { "UTC-03:00 Sao Paulo", "18", "E. South America Standard Time" }, { "UTC-03:30 Newfoundland", "19", "Newfoundland Standard Time" }, { "UTC-04:00 Atlantic Time", "20", "Atlantic Standard Time" },
-                                                    { "UTC-05:00 Eastern Time", "21", "Eastern Standard Time" }, { "UTC-06:00 Central Time", "22", "Central Standard Time" }, { "UTC-07:00 Mountain Time", "23", "Mountain Standard Time" },
-                                                    { "UTC-08:00 Pacific Time", "24", "Pacific Standard Time" }, { "UTC-09:00 Alaska Time", "25", "Alaskan Standard Time" }, { "UTC-10:00 Hawaii Time", "26", "Hawaiian Standard Time" },
-                                                    { "UTC-11:00 Midway Is.", "27", "UTC-11" }
-        };
+        private String[,] wes_timezone = ClientControlPanel.wes_timezone;
+        private String[,] timezone = ClientControlPanel.timezone;
         /// <summary>
         /// radioLxWes and radioCE are exclusive only as siblings under one parent.
         /// </summary>

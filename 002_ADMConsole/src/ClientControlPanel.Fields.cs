@@ -30,19 +30,15 @@ namespace ADMConsole
         private eDomainState eADState = eDomainState.UNKNOW;
 
         //Control Default Value
-        string[] Resolution = new string[] {  "640x480", "800x600", "1024x768"
-                                              , "1280x1024", "1400x1050", "1600x1200", "1920x1440"
-                                              , "1152x864", "1440x900", "1680x1050", "1920x1080", "1920x1200"
-        };
-        string[] MHz = new string[] { "60", "72" };
-        string[,] Colors = new string[,] { {"16","0"},{"256","1"},{"16bit","2"},{"24bit","3"},{"32bit","4"}
-                                           ,{"High Color (16Bit)","16"},{"True Color (24Bit)","24"},{"True Color (32Bit)","32"}};
-        string[,] KeyboardLayout = new string[,] { { "Arabic (101)", "0" }, { "Belgian French", "1" }, { "Dutch (Belgium)", "2" }, { "Portuguese (Brazil ABNT)", "3" }, { "Portuguese (Brazil ABNT2)", "4" }, { "Bulgarian", "5" }, { "Bulgarian (Latin)", "6" }, { "Bulgarian (phonetic layout)", "7" }, { "Bulgarian (Typewriter)", "8" }, { "Canadian French", "9" }, { "Canadian French (legacy)", "10" }, { "Canadian Multilingual Standard", "11" }, { "Czech", "12" }, { "Czech (QWERTY)", "13" }, { "Czech Programmers", "14" }, { "Danish", "15" }, { "Divehi Phonetic", "16" }, { "Divehi Typewriter", "17" }, { "Dutch", "18" }, { "Dzongkha", "19" }, { "English (Australian)", "20" }, { "English (British)", "21" }, { "English (Colemak)", "22" }, { "English (Dvorak)", "23" }, { "English (Irish)", "24" }, { "English (United States-Intl)", "25" }, { "English (US)", "26" }, { "English (United States-Dvorak for right hand)", "27" }, { "English (United States-Dvorak for left hand)", "28" }, { "Estonian", "29" }, { "Finnish", "30" }, { "French", "31" }, { "French (legacy, AZERTY)", "32" }, { "French (Standard, AZERTY)", "33" }, { "Georgian", "34" }, { "Georgian (QWERTY)", "35" }, { "German", "36" }, { "German (E2)", "37" }, { "German (Neo)", "38" }, { "German (IBM Multilingual)", "39" }, { "Greek", "40" }, { "Greek (220)", "41" }, { "Greek (220) Latin", "42" }, { "Greek (319)", "43" }, { "Greek (319) Latin", "44" }, { "Greek (319)(Pold)", "45" }, { "Greek (Latin)", "46" }, { "Greek (Pold)", "47" }, { "Hebrew", "48" }, { "Hungarian", "49" }, { "Icelandic", "50" }, { "Indian Sanskrit", "51" }, { "Italian", "52" }, { "Japanese", "53" }, { "Kurdish (Dunsaret Adiman Qbe)", "54" }, { "Kurdish, Kurmanji (Rojava Popular Tif)", "55" }, { "Kyrgyz", "56" }, { "Kyrgyz (phonetic)", "57" }, { "Latin American", "58" }, { "Latvian", "59" }, { "Latvian (Legacy)", "60" }, { "Lithuanian", "61" }, { "Lithuanian IBM", "62" }, { "Luxembourgish", "63" }, { "Maltese UK", "64" }, { "Maltese US", "65" }, { "Mongolian (Cyrillic)", "66" }, { "Mongolian (Cyrillic, Win7 compatibility)", "67" }, { "Mongolian (Cyrillic, Legacy)", "68" }, { "Mongolian (Cyrillic, Legacy with Menksoft keys)", "69" }, { "Mongolian (PC)", "70" }, { "Mongolian (Menksoft Legacy)", "71" }, { "Nepali Inscript", "72" }, { "Nepali Inscript (Basic)", "73" }, { "Nepali Romanized", "74" }, { "Norwegian", "75" }, { "Persian", "76" }, { "Persian Standard", "77" }, { "Polish", "78" }, { "Polish 214", "79" }, { "Polish Programmers", "80" }, { "Portuguese", "81" }, { "Romanian", "82" }, { "Romanian (Programmers)", "83" }, { "Russian", "84" }, { "Russian (Typewriter)", "85" }, { "Russian (Cyrillic) (Phonetic with firm signs layout)", "86" }, { "Russian (Cyrillic) (Phonetic with soft and firm signs layout)", "87" }, { "Serbian Latin", "88" }, { "Serbian Cyrillic", "89" }, { "Sinhala", "90" }, { "Slovak", "91" }, { "Slovak (QWERTY)", "92" }, { "Slovenian", "93" }, { "Spanish Variation", "94" }, { "Spanish", "95" }, { "Spanish variation for Latin American", "96" }, { "Swedish", "97" }, { "Swiss French", "98" }, { "Swiss German", "99" }, { "Tajik", "100" }, { "Turkish F", "101" }, { "Turkish Q", "102" }, { "Ukrainian", "103" }, { "United Kingdom Extended", "104" }, { "Ukrainian (Enhanced)", "105" }, { "United States-International", "106" }, { "Uzbek Cyrillic", "107" }, { "Uzbek Latin", "108" }, { "Korean", "109" }, { "Japanese", "110" } , { "Russian", "111" } };
+        string[] Resolution = ClientControlPanelForTemplate.Resolution;
+        string[] MHz = ClientControlPanelForTemplate.MHz;
+        string[,] Colors = ClientControlPanelForTemplate.Colors;
+        string[,] KeyboardLayout = ClientControlPanelForTemplate.KeyboardLayout;
         /// <summary>
         /// One row per zone: the text shown (and stored as TimeZoneLX), the CE code (TimeZoneCE, the
         /// row index) and the Windows zone name.
         /// </summary>
-        string[,] timezone = new string[,] {
+        internal static string[,] timezone = new string[,] {
                                                     { "UTC+12:00 Auckland", "0", "New Zealand Standard Time" }, { "UTC+11:00 Solomon Is.", "1", "Central Pacific Standard Time" }, { "UTC+10:00 Brisbane", "2", "E. Australia Standard Time" },
                                                     { "UTC+09:30 Darwin", "3", "AUS Central Standard Time" }, { "UTC+09:00 Tokyo", "4", "Tokyo Standard Time" }, { "UTC+08:00 Taipei", "5", "Taipei Standard Time" },
                                                     { "UTC+07:00 Jakarta", "6", "SE Asia Standard Time" }, { "UTC+06:00 Dhaka", "7", "Bangladesh Standard Time" }, { "UTC+05:30 Mumbai", "8", "India Standard Time" },
@@ -57,7 +53,7 @@ namespace ADMConsole
         /// <summary>
         /// The text shown and the Windows zone name stored as TimeZoneWES.
         /// </summary>
-        string[,] wes_timezone = new string[,] {
+        internal static string[,] wes_timezone = new string[,] {
                                                     { "UTC+12:00 Auckland", "New Zealand Standard Time" }, { "UTC+11:00 Solomon Is.", "Central Pacific Standard Time" }, { "UTC+10:00 Brisbane", "E. Australia Standard Time" },
                                                     { "UTC+09:30 Darwin", "AUS Central Standard Time" }, { "UTC+09:00 Tokyo", "Tokyo Standard Time" }, { "UTC+08:00 Taipei", "Taipei Standard Time" },
                                                     { "UTC+07:00 Jakarta", "SE Asia Standard Time" }, { "UTC+06:00 Dhaka", "Bangladesh Standard Time" }, { "UTC+05:30 Mumbai", "India Standard Time" },
