@@ -13,7 +13,7 @@ namespace ADMConsole
     {
         private twExplorer m_xExplorer;
 
-        partial void ShowExplorer()
+        private void ShowExplorer()
         {
             m_xExplorer = new twExplorer(this);
             m_xExplorer.Show(dockPanel, DockState.DockLeft);

@@ -83,8 +83,6 @@ namespace ADMConsole
             m_xADMServerObjects.nStop(false, true);
         }
 
-        partial void ShowExplorer();
-
         /// <summary>
         /// The login dialog, shown again while it returns Retry; on OK its host, already logged on,
         /// joins the server list.
