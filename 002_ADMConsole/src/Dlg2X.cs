@@ -9,20 +9,16 @@ namespace ADMConsole
     /// the caller's name array and dictionary; the connection manager reads nothing back and relies
     /// on that.
     /// </summary>
-    public partial class Dlg2X : Form
+    public partial class Dlg2X : DlgConnectBase
     {
-        private string[] cnntName;
-        private Dictionary<string, string> cnntData;
-
         public Dlg2X()
             : this(new string[] { "", "TWOX", "", "" }, new Dictionary<string, string>())
         {
         }
 
         public Dlg2X(string[] cnntName, Dictionary<string, string> cnntData)
+            : base(cnntName, cnntData)
         {
-            this.cnntName = cnntName;
-            this.cnntData = cnntData;
             InitializeComponent();
             txt_2X_ConnectName.Text = cnntName[0];
             txt_2X_Computer.Text = Value("ServerName", "");
@@ -31,19 +27,10 @@ namespace ADMConsole
             txt_2X_Domain.Text = Value("Domain", "");
         }
 
-        private string Value(string strKey, string strDefault)
-        {
-            return cnntData.ContainsKey(strKey) ? cnntData[strKey] : strDefault;
-        }
-
         private void btn_2X_OK_Click(object sender, EventArgs e)
         {
-            if (txt_2X_ConnectName.Text.Length == 0 || txt_2X_Computer.Text.Length == 0)
-            {
-                this.ActiveControl = (txt_2X_ConnectName.Text.Length == 0) ? txt_2X_ConnectName : txt_2X_Computer;
-                MessageBox.Show("Parameter can not be empty.");
+            if (!CheckFilled(txt_2X_ConnectName, txt_2X_Computer))
                 return;
-            }
             cnntName[0] = txt_2X_ConnectName.Text;
             cnntData["ServerName"] = txt_2X_Computer.Text;
             cnntData["UserName"] = txt_2X_Username.Text;

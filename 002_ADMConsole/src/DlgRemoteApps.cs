@@ -9,20 +9,16 @@ namespace ADMConsole
     /// RemoteProgram). OK writes into the caller's name array and dictionary, which rtuData1 and
     /// rtuData2 return.
     /// </summary>
-    public partial class DlgRemoteApps : Form
+    public partial class DlgRemoteApps : DlgConnectBase
     {
-        private string[] cnntName;
-        private Dictionary<string, string> cnntData;
-
         public DlgRemoteApps()
             : this(new string[] { "", "RemoteApp", "", "" }, new Dictionary<string, string>())
         {
         }
 
         public DlgRemoteApps(string[] cnntName, Dictionary<string, string> cnntData)
+            : base(cnntName, cnntData)
         {
-            this.cnntName = cnntName;
-            this.cnntData = cnntData;
             InitializeComponent();
             txt_RemoteApps_ConnectName.Text = cnntName[0];
             txt_RemoteApps_Computer.Text = Value("ServerName", "");
@@ -32,33 +28,11 @@ namespace ADMConsole
             txt_RemoteApps_Program.Text = Value("RemoteProgram", "");
         }
 
-        private string Value(string strKey, string strDefault)
-        {
-            return cnntData.ContainsKey(strKey) ? cnntData[strKey] : strDefault;
-        }
-
-        public string[] rtuData1()
-        {
-            return cnntName;
-        }
-
-        public Dictionary<string, string> rtuData2()
-        {
-            return cnntData;
-        }
-
         private void btn_RemoteApps_OK_Click(object sender, EventArgs e)
         {
             // Name, server and program are required; the first empty one gets the focus.
-            foreach (TextBox txt in new TextBox[] { txt_RemoteApps_ConnectName, txt_RemoteApps_Computer, txt_RemoteApps_Program })
-            {
-                if (txt.Text.Length == 0)
-                {
-                    this.ActiveControl = txt;
-                    MessageBox.Show("Parameter can not be empty.");
-                    return;
-                }
-            }
+            if (!CheckFilled(txt_RemoteApps_ConnectName, txt_RemoteApps_Computer, txt_RemoteApps_Program))
+                return;
             cnntName[0] = txt_RemoteApps_ConnectName.Text;
             cnntData["ServerName"] = txt_RemoteApps_Computer.Text;
             cnntData["UserName"] = txt_RemoteApps_Username.Text;

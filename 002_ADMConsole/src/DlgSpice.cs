@@ -8,20 +8,16 @@ namespace ADMConsole
     /// Edits one SPICE connection (ServerName, Port, Password, FullScreen). OK writes into the
     /// caller's name array and dictionary, which rtuData1 and rtuData2 return.
     /// </summary>
-    public partial class DlgSpice : Form
+    public partial class DlgSpice : DlgConnectBase
     {
-        private string[] cnntName;
-        private Dictionary<string, string> cnntData;
-
         public DlgSpice()
             : this(new string[] { "", "SPICEClient", "", "" }, new Dictionary<string, string>())
         {
         }
 
         public DlgSpice(string[] cnntName, Dictionary<string, string> cnntData)
+            : base(cnntName, cnntData)
         {
-            this.cnntName = cnntName;
-            this.cnntData = cnntData;
             InitializeComponent();
             int nPort;
             txt_Spice_ConnectName.Text = cnntName[0];
@@ -31,29 +27,10 @@ namespace ADMConsole
             chk_Spice_FullScreen.Checked = Value("FullScreen", "1") == "1";
         }
 
-        private string Value(string strKey, string strDefault)
-        {
-            return cnntData.ContainsKey(strKey) ? cnntData[strKey] : strDefault;
-        }
-
-        public string[] rtuData1()
-        {
-            return cnntName;
-        }
-
-        public Dictionary<string, string> rtuData2()
-        {
-            return cnntData;
-        }
-
         private void btn_Spice_OK_Click(object sender, EventArgs e)
         {
-            if (txt_Spice_ConnectName.Text.Length == 0 || txt_Spice_Computer.Text.Length == 0)
-            {
-                this.ActiveControl = (txt_Spice_ConnectName.Text.Length == 0) ? txt_Spice_ConnectName : txt_Spice_Computer;
-                MessageBox.Show("Parameter can not be empty.");
+            if (!CheckFilled(txt_Spice_ConnectName, txt_Spice_Computer))
                 return;
-            }
             cnntName[0] = txt_Spice_ConnectName.Text;
             cnntData["ServerName"] = txt_Spice_Computer.Text;
             cnntData["Port"] = ((int)num_Spice_Port.Value).ToString();

@@ -8,20 +8,16 @@ namespace ADMConsole
     /// Edits one Telnet connection (ServerName, Port, Emulation). OK writes into the caller's name
     /// array and dictionary, which rtuData1 and rtuData2 return.
     /// </summary>
-    public partial class DlgTelnet : Form
+    public partial class DlgTelnet : DlgConnectBase
     {
-        private string[] cnntName;
-        private Dictionary<string, string> cnntData;
-
         public DlgTelnet()
             : this(new string[] { "", "Telnet", "", "" }, new Dictionary<string, string>())
         {
         }
 
         public DlgTelnet(string[] cnntName, Dictionary<string, string> cnntData)
+            : base(cnntName, cnntData)
         {
-            this.cnntName = cnntName;
-            this.cnntData = cnntData;
             InitializeComponent();
             int nPort;
             txt_Telnet_ConnectName.Text = cnntName[0];
@@ -30,29 +26,10 @@ namespace ADMConsole
             cmb_Telnet_Emulation.Text = Value("Emulation", "VT100");
         }
 
-        private string Value(string strKey, string strDefault)
-        {
-            return cnntData.ContainsKey(strKey) ? cnntData[strKey] : strDefault;
-        }
-
-        public string[] rtuData1()
-        {
-            return cnntName;
-        }
-
-        public Dictionary<string, string> rtuData2()
-        {
-            return cnntData;
-        }
-
         private void btn_Telnet_OK_Click(object sender, EventArgs e)
         {
-            if (txt_Telnet_ConnectName.Text.Length == 0 || txt_Telnet_Computer.Text.Length == 0)
-            {
-                this.ActiveControl = (txt_Telnet_ConnectName.Text.Length == 0) ? txt_Telnet_ConnectName : txt_Telnet_Computer;
-                MessageBox.Show("Parameter can not be empty.");
+            if (!CheckFilled(txt_Telnet_ConnectName, txt_Telnet_Computer))
                 return;
-            }
             cnntName[0] = txt_Telnet_ConnectName.Text;
             cnntData["ServerName"] = txt_Telnet_Computer.Text;
             cnntData["Port"] = ((int)num_Telnet_Port.Value).ToString();

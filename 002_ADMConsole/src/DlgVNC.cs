@@ -9,10 +9,8 @@ namespace ADMConsole
     /// after SetSupportVNCPassword(true); otherwise Password is left as it was. OK writes into the
     /// caller's name array and dictionary, which rtuData1 and rtuData2 return.
     /// </summary>
-    public partial class DlgVNC : Form
+    public partial class DlgVNC : DlgConnectBase
     {
-        private string[] cnntName;
-        private Dictionary<string, string> cnntData;
         private bool blSupportVNCPassword = false;
 
         public DlgVNC()
@@ -21,9 +19,8 @@ namespace ADMConsole
         }
 
         public DlgVNC(string[] cnntName, Dictionary<string, string> cnntData)
+            : base(cnntName, cnntData)
         {
-            this.cnntName = cnntName;
-            this.cnntData = cnntData;
             InitializeComponent();
             int nPort;
             txt_VNC_ConnectName.Text = cnntName[0];
@@ -41,29 +38,10 @@ namespace ADMConsole
             txt_VNC_Password.Visible = blState;
         }
 
-        private string Value(string strKey, string strDefault)
-        {
-            return cnntData.ContainsKey(strKey) ? cnntData[strKey] : strDefault;
-        }
-
-        public string[] rtuData1()
-        {
-            return cnntName;
-        }
-
-        public Dictionary<string, string> rtuData2()
-        {
-            return cnntData;
-        }
-
         private void btn_VNC_OK_Click(object sender, EventArgs e)
         {
-            if (txt_VNC_ConnectName.Text.Length == 0 || txt_VNC_Computer.Text.Length == 0)
-            {
-                this.ActiveControl = (txt_VNC_ConnectName.Text.Length == 0) ? txt_VNC_ConnectName : txt_VNC_Computer;
-                MessageBox.Show("Parameter can not be empty.");
+            if (!CheckFilled(txt_VNC_ConnectName, txt_VNC_Computer))
                 return;
-            }
             cnntName[0] = txt_VNC_ConnectName.Text;
             cnntData["ServerName"] = txt_VNC_Computer.Text;
             cnntData["Port"] = ((int)num_VNC_Port.Value).ToString();

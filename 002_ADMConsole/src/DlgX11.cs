@@ -9,49 +9,26 @@ namespace ADMConsole
     /// dictionary, which rtuData1 and rtuData2 return; the connection manager's edit path reads
     /// nothing back and relies on that.
     /// </summary>
-    public partial class DlgX11 : Form
+    public partial class DlgX11 : DlgConnectBase
     {
-        private string[] cnntName;
-        private Dictionary<string, string> cnntData;
-
         public DlgX11()
             : this(new string[] { "", "X11", "", "" }, new Dictionary<string, string>())
         {
         }
 
         public DlgX11(string[] cnntName, Dictionary<string, string> cnntData)
+            : base(cnntName, cnntData)
         {
-            this.cnntName = cnntName;
-            this.cnntData = cnntData;
             InitializeComponent();
             txt_X11_ConnectName.Text = cnntName[0];
             txt_X11_Computer.Text = Value("ServerName", "");
             cmb_X11_Mode.Text = Value("Mode", "XDMCP");
         }
 
-        private string Value(string strKey, string strDefault)
-        {
-            return cnntData.ContainsKey(strKey) ? cnntData[strKey] : strDefault;
-        }
-
-        public string[] rtuData1()
-        {
-            return cnntName;
-        }
-
-        public Dictionary<string, string> rtuData2()
-        {
-            return cnntData;
-        }
-
         private void btn_X11_OK_Click(object sender, EventArgs e)
         {
-            if (txt_X11_ConnectName.Text.Length == 0 || txt_X11_Computer.Text.Length == 0)
-            {
-                this.ActiveControl = (txt_X11_ConnectName.Text.Length == 0) ? txt_X11_ConnectName : txt_X11_Computer;
-                MessageBox.Show("Parameter can not be empty.");
+            if (!CheckFilled(txt_X11_ConnectName, txt_X11_Computer))
                 return;
-            }
             cnntName[0] = txt_X11_ConnectName.Text;
             cnntData["ServerName"] = txt_X11_Computer.Text;
             cnntData["Mode"] = cmb_X11_Mode.Text;

@@ -9,20 +9,16 @@ namespace ADMConsole
     /// the caller's name array and dictionary; the connection manager reads nothing back and relies
     /// on that.
     /// </summary>
-    public partial class DlgvWorkspace : Form
+    public partial class DlgvWorkspace : DlgConnectBase
     {
-        private string[] cnntName;
-        private Dictionary<string, string> cnntData;
-
         public DlgvWorkspace()
             : this(new string[] { "", "vWorkspace-connector", "", "" }, new Dictionary<string, string>())
         {
         }
 
         public DlgvWorkspace(string[] cnntName, Dictionary<string, string> cnntData)
+            : base(cnntName, cnntData)
         {
-            this.cnntName = cnntName;
-            this.cnntData = cnntData;
             InitializeComponent();
             txt_vWorkspace_ConnectName.Text = cnntName[0];
             txt_vWorkspace_Computer.Text = Value("ServerName", "");
@@ -31,19 +27,10 @@ namespace ADMConsole
             txt_vWorkspace_Domain.Text = Value("Domain", "");
         }
 
-        private string Value(string strKey, string strDefault)
-        {
-            return cnntData.ContainsKey(strKey) ? cnntData[strKey] : strDefault;
-        }
-
         private void btn_vWorkspace_OK_Click(object sender, EventArgs e)
         {
-            if (txt_vWorkspace_ConnectName.Text.Length == 0 || txt_vWorkspace_Computer.Text.Length == 0)
-            {
-                this.ActiveControl = (txt_vWorkspace_ConnectName.Text.Length == 0) ? txt_vWorkspace_ConnectName : txt_vWorkspace_Computer;
-                MessageBox.Show("Parameter can not be empty.");
+            if (!CheckFilled(txt_vWorkspace_ConnectName, txt_vWorkspace_Computer))
                 return;
-            }
             cnntName[0] = txt_vWorkspace_ConnectName.Text;
             cnntData["ServerName"] = txt_vWorkspace_Computer.Text;
             cnntData["UserName"] = txt_vWorkspace_Username.Text;
