@@ -37,11 +37,6 @@ namespace ADMConsole
             {
                 m_xADMServerObjects.LoadServerList(strServerListFile);
             }
-            foreach (ADMHost xHost in m_xADMServerObjects.m_listHost)
-            {
-                xHost.SetAutoConnectFromOption(true);
-            }
-
             if (int.Parse(m_xOptions.GetValue("StartMaximized")) > 0)
             {
                 WindowState = FormWindowState.Maximized;
