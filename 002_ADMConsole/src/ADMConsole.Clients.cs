@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using ADM.ServerObjects;
-using MyUILib.WinFormsUI.Docking;
 
 namespace ADMConsole
 {
@@ -16,18 +15,8 @@ namespace ADMConsole
 
         public void ShowGroupList(ADMHost xHost, CADMHostGroups.t_group_info xGroupInfo)
         {
-            foreach (DocClients xDoc in m_listDocClients)
-            {
-                if (xDoc.m_xADMHost == xHost && xDoc.m_xGroupInfo.nGroupID == xGroupInfo.nGroupID)
-                {
-                    xDoc.Activate();
-                    return;
-                }
-            }
-
-            DocClients xNewDoc = new DocClients(xHost.HostName + " - " + xGroupInfo.strGroupName, xHost, xGroupInfo);
-            m_listDocClients.Add(xNewDoc);
-            xNewDoc.Show(dockPanel, DockState.Document);
+            ShowDocument(m_listDocClients, xDoc => xDoc.m_xADMHost == xHost && xDoc.m_xGroupInfo.nGroupID == xGroupInfo.nGroupID,
+                () => new DocClients(xHost.HostName + " - " + xGroupInfo.strGroupName, xHost, xGroupInfo));
         }
 
         /// <summary>
@@ -49,34 +38,14 @@ namespace ADMConsole
         /// </summary>
         public void ShowDocRDP(ADMHost xHost, CADMHostClients.t_client_info xClientInfo)
         {
-            foreach (CDocRDP xDoc in m_listDocRDP)
-            {
-                if (xDoc.m_xADMHost == xHost && xDoc.m_xClientInfo.MAC == xClientInfo.MAC)
-                {
-                    xDoc.Activate();
-                    return;
-                }
-            }
-
-            CDocRDP xNewDoc = new CDocRDP(this, xHost, xClientInfo);
-            m_listDocRDP.Add(xNewDoc);
-            xNewDoc.Show(dockPanel, DockState.Document);
+            ShowDocument(m_listDocRDP, xDoc => xDoc.m_xADMHost == xHost && xDoc.m_xClientInfo.MAC == xClientInfo.MAC,
+                () => new CDocRDP(this, xHost, xClientInfo));
         }
 
         public void ShowDocVNC(ADMHost xHost, CADMHostClients.t_client_info xClientInfo)
         {
-            foreach (CDocVNC xDoc in m_listDocVNC)
-            {
-                if (xDoc.m_xADMHost == xHost && xDoc.m_xClientInfo.MAC == xClientInfo.MAC)
-                {
-                    xDoc.Activate();
-                    return;
-                }
-            }
-
-            CDocVNC xNewDoc = new CDocVNC(this, xHost, xClientInfo);
-            m_listDocVNC.Add(xNewDoc);
-            xNewDoc.Show(dockPanel, DockState.Document);
+            ShowDocument(m_listDocVNC, xDoc => xDoc.m_xADMHost == xHost && xDoc.m_xClientInfo.MAC == xClientInfo.MAC,
+                () => new CDocVNC(this, xHost, xClientInfo));
         }
     }
 }

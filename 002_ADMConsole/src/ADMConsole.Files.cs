@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using ADM.ServerObjects;
-using MyUILib.WinFormsUI.Docking;
 
 namespace ADMConsole
 {
@@ -15,34 +14,14 @@ namespace ADMConsole
 
         public void ShowFirmwareList(ADMHost xHost)
         {
-            foreach (DocFilesFirmware xDoc in m_listDocFilesFirmware)
-            {
-                if (xDoc.m_xADMHost == xHost)
-                {
-                    xDoc.Activate();
-                    return;
-                }
-            }
-
-            DocFilesFirmware xNewDoc = new DocFilesFirmware(xHost.HostName + " - Firmware", xHost, xHost.xFirmware);
-            m_listDocFilesFirmware.Add(xNewDoc);
-            xNewDoc.Show(dockPanel, DockState.Document);
+            ShowDocument(m_listDocFilesFirmware, xDoc => xDoc.m_xADMHost == xHost,
+                () => new DocFilesFirmware(xHost.HostName + " - Firmware", xHost, xHost.xFirmware));
         }
 
         public void ShowComponentList(ADMHost xHost)
         {
-            foreach (DocFilesComponent xDoc in m_listDocFilesComponent)
-            {
-                if (xDoc.m_xADMHost == xHost)
-                {
-                    xDoc.Activate();
-                    return;
-                }
-            }
-
-            DocFilesComponent xNewDoc = new DocFilesComponent(xHost.HostName + " - Component", xHost, xHost.xComponent);
-            m_listDocFilesComponent.Add(xNewDoc);
-            xNewDoc.Show(dockPanel, DockState.Document);
+            ShowDocument(m_listDocFilesComponent, xDoc => xDoc.m_xADMHost == xHost,
+                () => new DocFilesComponent(xHost.HostName + " - Component", xHost, xHost.xComponent));
         }
     }
 }

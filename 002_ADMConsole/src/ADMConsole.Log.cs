@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
 using ADM.ServerObjects;
-using MyUILib.WinFormsUI.Docking;
 
 namespace ADMConsole
 {
@@ -15,17 +14,8 @@ namespace ADMConsole
         /// </summary>
         public void ShowLogList(ADMHost xADMHost)
         {
-            foreach (DocLog doc in m_listDocLog)
-            {
-                if (doc.m_xADMHost == xADMHost)
-                {
-                    doc.Activate();
-                    return;
-                }
-            }
-            DocLog docNew = new DocLog(xADMHost.HostName + " - Log", xADMHost);
-            m_listDocLog.Add(docNew);
-            docNew.Show(dockPanel, DockState.Document);
+            ShowDocument(m_listDocLog, doc => doc.m_xADMHost == xADMHost,
+                () => new DocLog(xADMHost.HostName + " - Log", xADMHost));
         }
     }
 }

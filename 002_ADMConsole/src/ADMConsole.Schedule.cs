@@ -1,8 +1,6 @@
-using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using ADM.ServerObjects;
-using MyUILib.WinFormsUI.Docking;
 
 namespace ADMConsole
 {
@@ -16,18 +14,11 @@ namespace ADMConsole
         /// </summary>
         public void ShowScheduleTaskList(ADMHost xADMHost)
         {
-            foreach (DocScheduleTask doc in m_listDocScheduleTask)
+            ShowDocument(m_listDocScheduleTask, doc => doc.m_xADMHost == xADMHost, () =>
             {
-                if (doc.m_xADMHost == xADMHost)
-                {
-                    doc.Activate();
-                    return;
-                }
-            }
-            xADMHost.xSchedule.Send_QueryAllSchedule();
-            DocScheduleTask docNew = new DocScheduleTask(xADMHost.HostName + " - Schedule Task", xADMHost, xADMHost.xSchedule);
-            m_listDocScheduleTask.Add(docNew);
-            docNew.Show(dockPanel, DockState.Document);
+                xADMHost.xSchedule.Send_QueryAllSchedule();
+                return new DocScheduleTask(xADMHost.HostName + " - Schedule Task", xADMHost, xADMHost.xSchedule);
+            });
         }
     }
 }

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using ADM.ServerObjects;
-using MyUILib.WinFormsUI.Docking;
 
 namespace ADMConsole
 {
@@ -14,18 +13,8 @@ namespace ADMConsole
 
         public void ShowTemplateList(ADMHost xHost)
         {
-            foreach (DocFilesTemplate xDoc in m_listDocFilesTemplate)
-            {
-                if (xDoc.m_xADMHost == xHost)
-                {
-                    xDoc.Activate();
-                    return;
-                }
-            }
-
-            DocFilesTemplate xNewDoc = new DocFilesTemplate(xHost.HostName + " - Template", xHost, xHost.xTemplate);
-            m_listDocFilesTemplate.Add(xNewDoc);
-            xNewDoc.Show(dockPanel, DockState.Document);
+            ShowDocument(m_listDocFilesTemplate, xDoc => xDoc.m_xADMHost == xHost,
+                () => new DocFilesTemplate(xHost.HostName + " - Template", xHost, xHost.xTemplate));
         }
     }
 }

@@ -109,6 +109,23 @@ namespace ADMConsole
             }
         }
 
+        /// <summary>
+        /// Activates the list's document that matches, or shows a new one as a document and keeps
+        /// it in the list (each document removes itself from its list when it closes).
+        /// </summary>
+        private void ShowDocument<T>(List<T> listDoc, Predicate<T> match, Func<T> create) where T : DockContent
+        {
+            T xDoc = listDoc.Find(match);
+            if (xDoc != null)
+            {
+                xDoc.Activate();
+                return;
+            }
+            xDoc = create();
+            listDoc.Add(xDoc);
+            xDoc.Show(dockPanel, DockState.Document);
+        }
+
         public void OptionSetting()
         {
             CDialogConsoleSetting dlg = new CDialogConsoleSetting(m_xOptions);
