@@ -1,8 +1,6 @@
 using System;
 using System.Diagnostics;
 using System.IO;
-using System.Net;
-using System.Net.Sockets;
 using System.Windows.Forms;
 using ADM;
 using ADMConsole.Connection;
@@ -44,9 +42,9 @@ namespace ADMConsole.Tests
             string strAmiOld = AHttpFuncTab.ClientsAmiFpath;
             string strDir = Path.Combine(Path.GetTempPath(), "a810test-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(strDir);
-            int nPort = FreePort();
-            Process xDevice = Start("/usr/bin/python3", "\"" + Path.Combine(StandIn.strRepo, "stubs/A810Device/a810-device.py")
-                + "\" --ip 127.0.0.1 --port " + nPort + " --wol-port " + FreePort() + " --mac " + strMAC + " --password 5678 --delay 0.2");
+            int nPort = StandIn.FreePort();
+            Process xDevice = StandIn.Start("/usr/bin/python3", "\"" + Path.Combine(StandIn.strRepo, "stubs/A810Device/a810-device.py")
+                + "\" --ip 127.0.0.1 --port " + nPort + " --wol-port " + StandIn.FreePort() + " --mac " + strMAC + " --password 5678 --delay 0.2");
             string strIP = "127.0.0.1:" + nPort;
             try
             {
@@ -96,27 +94,6 @@ namespace ADMConsole.Tests
                 try { xDevice.Kill(); } catch (Exception) { }
                 Directory.Delete(strDir, true);
             }
-        }
-
-        private static Process Start(string strFile, string strArgs)
-        {
-            ProcessStartInfo xInfo = new ProcessStartInfo(strFile, strArgs);
-            xInfo.UseShellExecute = false;
-            xInfo.RedirectStandardOutput = true;
-            xInfo.RedirectStandardError = true;
-            Process xProcess = Process.Start(xInfo);
-            xProcess.BeginOutputReadLine();
-            xProcess.BeginErrorReadLine();
-            return xProcess;
-        }
-
-        private static int FreePort()
-        {
-            TcpListener xListener = new TcpListener(IPAddress.Loopback, 0);
-            xListener.Start();
-            int nPort = ((IPEndPoint)xListener.LocalEndpoint).Port;
-            xListener.Stop();
-            return nPort;
         }
     }
 }

@@ -88,7 +88,7 @@ namespace ADMConsole.Tests
             if (m_xFtp != null) m_xFtp.WaitForExit(5000);
         }
 
-        private static Process Start(string strFile, string strArgs)
+        internal static Process Start(string strFile, string strArgs)
         {
             ProcessStartInfo xInfo = new ProcessStartInfo(strFile, strArgs);
             xInfo.UseShellExecute = false;
@@ -111,7 +111,7 @@ namespace ADMConsole.Tests
             catch (SocketException) { return false; }
         }
 
-        private static int FreePort()
+        internal static int FreePort()
         {
             TcpListener xListener = new TcpListener(IPAddress.Loopback, 0);
             xListener.Start();
