@@ -35,7 +35,7 @@ namespace ADMConsole
         /// </summary>
         public void ModifyHostPropties(ADMHost xHost)
         {
-            CDialogHost dlg = new CDialogHost("Server Properties", xHost);
+            using (CDialogHost dlg = new CDialogHost("Server Properties", xHost))
             if (dlg.ShowDialog(this) == DialogResult.OK && dlg.returnHost() != null)
             {
                 dlg.returnHost().stop(false);
@@ -56,10 +56,10 @@ namespace ADMConsole
             xHost.dictServerSetting.Clear();
             xHost.nEditServerEvent = 0;
             xHost.sendLoadServerOption(xHost);
-            DlgWaiting dlgWait = new DlgWaiting("Receive Data", xHost, 8);
+            using (DlgWaiting dlgWait = new DlgWaiting("Receive Data", xHost, 8))
             if (dlgWait.ShowDialog(this) == DialogResult.OK)
             {
-                DlgServerOption dlg = new DlgServerOption(xHost.HostName, xHost.dictServerSetting);
+                using (DlgServerOption dlg = new DlgServerOption(xHost.HostName, xHost.dictServerSetting))
                 if (dlg.ShowDialog(this) == DialogResult.OK)
                 {
                     xHost.sendApplyServerOption(xHost, dlg.rtuData());

@@ -87,11 +87,13 @@ namespace ADMConsole
             DialogResult result;
             do
             {
-                CDialogHost dlg = new CDialogHost("Add Server", null);
-                result = dlg.ShowDialog(this);
-                if (result == DialogResult.OK && dlg.returnHost() != null)
+                using (CDialogHost dlg = new CDialogHost("Add Server", null))
                 {
-                    AddHost(dlg.returnHost());
+                    result = dlg.ShowDialog(this);
+                    if (result == DialogResult.OK && dlg.returnHost() != null)
+                    {
+                        AddHost(dlg.returnHost());
+                    }
                 }
             } while (result == DialogResult.Retry);
         }
@@ -128,7 +130,7 @@ namespace ADMConsole
 
         public void OptionSetting()
         {
-            CDialogConsoleSetting dlg = new CDialogConsoleSetting(m_xOptions);
+            using (CDialogConsoleSetting dlg = new CDialogConsoleSetting(m_xOptions))
             if (dlg.ShowDialog(this) == DialogResult.OK)
             {
                 foreach (ADMHost xHost in m_xADMServerObjects.m_listHost)
