@@ -25,7 +25,8 @@ namespace ADM.ServerObjects
 
     /// <summary>
     /// The list part shared by the group, task, event, FTP transfer and schedule handlers: a
-    /// "Query All" reply rebuilds the list from its elements, an "Update" reply applies A="N",
+    /// "Query All" reply updates the entries it lists, adds the new ones and deletes the others,
+    /// an "Update" reply applies A="N",
     /// "C" (only the attributes given) or "D" to each element, keyed by the I attribute; an
     /// element's own A attribute then comes in Ac.
     /// </summary>
@@ -128,12 +129,12 @@ namespace ADM.ServerObjects
             if (!blQueryAll && sAction != "Update")
                 return;
 
+            // On a Query All an entry that comes back keeps its object and is updated in place;
+            // those missing from the reply are deleted after the loop.
+            Dictionary<TKey, TInfo> mapOld = new Dictionary<TKey, TInfo>();
             if (blQueryAll)
             {
-                foreach (KeyValuePair<TKey, TInfo> pair in m_mapList)
-                {
-                    pair.Value.setDeleted();
-                }
+                mapOld = new Dictionary<TKey, TInfo>(m_mapList);
                 m_mapList.Clear();
             }
 
@@ -151,10 +152,12 @@ namespace ADM.ServerObjects
                         if (m_mapList.TryGetValue(key, out xInfo))
                             xInfo.setDeleted();
                     }
-                    else if (sChange == "C" && m_mapList.TryGetValue(key, out xInfo))
+                    else if ((sChange == "C" && m_mapList.TryGetValue(key, out xInfo)) || mapOld.TryGetValue(key, out xInfo))
                     {
                         SetInfo(xInfo, xNode);
                         xInfo.setChanged();
+                        m_mapList[key] = xInfo;
+                        mapOld.Remove(key);
                     }
                     else
                     {
@@ -167,6 +170,10 @@ namespace ADM.ServerObjects
                 {
                     e.ToString();
                 }
+            }
+            foreach (TInfo xOld in mapOld.Values)
+            {
+                xOld.setDeleted();
             }
         }
 

@@ -66,6 +66,10 @@ namespace ADMConsole
                 {
                     m_xADMHost.xClients.CLIENTS.Add(kvp.Key, kvp.Value);
                 }
+                else
+                {
+                    kvp.Value.setDeleted();
+                }
                 index++;
             }
             RefreshData();

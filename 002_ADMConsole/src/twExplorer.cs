@@ -794,7 +794,7 @@ namespace ADMConsole
             {
                 TreeNode _node = treeViewExplorer.SelectedNode;
                 // This check makes sure the menu being opened belongs to the selected node.
-                // NodeMouseClick selects a node on right click too, before its menu opens.
+                // treeViewExplorer_MouseDown selects a node on right click, before its menu opens.
                 if (_node != null && _node.ContextMenuStrip == sender)
                 {
                     ContextMenuStrip m = (ContextMenuStrip)sender;
@@ -846,10 +846,19 @@ namespace ADMConsole
         }
         #endregion
 
+        /// <summary>
+        /// A node's menu opens before NodeMouseClick fires (under Mono), so a right click selects
+        /// its node here, and the context-menu handlers read SelectedNode as the node clicked.
+        /// </summary>
+        private void treeViewExplorer_MouseDown(object sender, MouseEventArgs e)
+        {
+            TreeNode node = treeViewExplorer.GetNodeAt(e.Location);
+            if (e.Button == MouseButtons.Right && node != null)
+                treeViewExplorer_NodeMouseClick(sender, new TreeNodeMouseClickEventArgs(node, e.Button, e.Clicks, e.X, e.Y));
+        }
+
         public void treeViewExplorer_NodeMouseClick(object sender, TreeNodeMouseClickEventArgs e)
         {
-            // This also fires for right clicks, so the context-menu handlers can read SelectedNode
-            // as the node that was clicked.
             if (treeViewExplorer.SelectedNode != e.Node)
             {
                 treeViewExplorer.SelectedNode = e.Node;
@@ -1671,6 +1680,7 @@ namespace ADMConsole
             this.treeViewExplorer.Size = new System.Drawing.Size(264, 288);
             this.treeViewExplorer.TabIndex = 0;
             this.treeViewExplorer.AfterSelect += new System.Windows.Forms.TreeViewEventHandler(this.treeViewExplorer_AfterSelect);
+            this.treeViewExplorer.MouseDown += new System.Windows.Forms.MouseEventHandler(this.treeViewExplorer_MouseDown);
             this.treeViewExplorer.NodeMouseClick += new System.Windows.Forms.TreeNodeMouseClickEventHandler(this.treeViewExplorer_NodeMouseClick);
             this.treeViewExplorer.NodeMouseDoubleClick += new System.Windows.Forms.TreeNodeMouseClickEventHandler(this.treeViewExplorer_NodeMouseDoubleClick);
             // 

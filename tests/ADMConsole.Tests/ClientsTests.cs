@@ -81,6 +81,26 @@ namespace ADMConsole.Tests
         }
 
         [Fact]
+        public void OpenListsOfTwoGroupsHoldEachClientOnceAfterAClientQuery()
+        {
+            using (StandIn xStandIn = new StandIn())
+            {
+                ADMHost xHost = xStandIn.LogOn();
+                DocClients xDefault = Open(xHost, "Default");
+                Func<bool> DefaultShowsThree = () => { xDefault.CheckUpdate(); return Rows(xDefault).Count == 3; };
+                Assert.True(StandIn.Until(DefaultShowsThree));
+                // Opening Sales drops Default's other clients behind the MAC limit, then queries.
+                DocClients xSales = Open(xHost, "Sales");
+                StandIn.Until(DefaultShowsThree);
+                Assert.Equal(new[] { "001F1E070001", "00E04C680104", "00E04C680105" }, Rows(xDefault).OrderBy(m => m));
+                Assert.Equal(new[] { SALES1, SALES2 }, Rows(xSales).OrderBy(m => m));
+                xDefault.Dispose();
+                xSales.Dispose();
+                xHost.stop(true);
+            }
+        }
+
+        [Fact]
         public void MovedClientLeavesItsListForTheOtherAndDeletedOneLeavesTheServer()
         {
             using (StandIn xStandIn = new StandIn())
