@@ -58,8 +58,8 @@ namespace ADM.ServerObjects
         private int m_nReconnectIntervalSec = 5;
 
         /// <summary>
-        /// Filled from the K elements of the last server-option reply. The first value received for
-        /// a name in it is kept.
+        /// Filled from the K elements of server-option replies. The first value received for a name
+        /// is kept.
         /// </summary>
         public Dictionary<string, string> dictServerSetting = new Dictionary<string, string>();
         public Dictionary<string, t_send_ticket> m_dicTicketEvent = new Dictionary<string, t_send_ticket>();
@@ -1231,10 +1231,8 @@ namespace ADM.ServerObjects
            }
            try
            {
-               // //K matches K elements at any depth in the reply; each reply replaces the
-               // settings held, so a reload after Apply shows the new values.
+               // //K matches K elements at any depth in the reply.
                XmlNodeList ctrlNodes = pxmlReply.SelectNodes("//K");
-               dictServerSetting.Clear();
                foreach (XmlNode ctrlNode in ctrlNodes)
                {
                    try
@@ -1249,6 +1247,8 @@ namespace ADM.ServerObjects
                        aE.ToString();
                    }
                }
+               // The count includes entries from earlier replies, because the dictionary is not
+               // cleared here.
                if (dictServerSetting.Count > 3)
                {
                    nEditServerEvent = 1;

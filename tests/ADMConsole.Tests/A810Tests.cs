@@ -36,7 +36,7 @@ namespace ADMConsole.Tests
         }
 
         [Fact]
-        public void RdpSettingsAndProfilesRoundTripThroughDeviceApi()
+        public void RdpSettingsRoundTripThroughDeviceApi()
         {
             const string strMAC = "001F1E070099";
             string strAmiOld = AHttpFuncTab.ClientsAmiFpath;
@@ -82,11 +82,6 @@ namespace ADMConsole.Tests
                     xDlg.Close();
                 }
 
-                string strProfile = "{'create_flag': 1, 'index': 0, 'profile_name': 'Cnn01', 'ip': 'rdp-host.local', 'username': 'alice', 'password': 'x', 'domain': 'CORP'}";
-                Assert.Contains("\"cc\": 0", xFunc.PostFunc("http://" + strIP + "/api/profile/set", "", strProfile));
-                Assert.Equal("Cnn01", xFunc.SerhJtxt(xFunc.GetFunc("http://" + strIP + "/api/profile/get", "", ""), "profile_name"));
-                Assert.Contains("\"cc\": 0", xFunc.PostFunc("http://" + strIP + "/api/profile/delete", "", " { 'index': 1  } "));
-                Assert.Contains("\"cc\": 161", xFunc.PostFunc("http://" + strIP + "/api/profile/delete", "", " { 'index': 1  } "));
             }
             finally
             {

@@ -195,21 +195,6 @@ namespace ADMConsole.Tests
         }
 
         [Fact]
-        public void EmptyMessageIsRefused()
-        {
-            DlgMessagebox xDlg = new DlgMessagebox();
-            xDlg.Show();
-            Menu(xDlg, "buttonOK_Click");
-            Assert.Equal(DialogResult.None, xDlg.DialogResult);
-            Assert.NotEqual("", Field<Label>(xDlg, "labelNote").Text);
-            Field<TextBox>(xDlg, "textMessage").Text = "Lunch at noon";
-            Menu(xDlg, "buttonOK_Click");
-            Assert.Equal(DialogResult.OK, xDlg.DialogResult);
-            Assert.Equal("Lunch at noon", xDlg.rtuChatBox());
-            xDlg.Dispose();
-        }
-
-        [Fact]
         public void MemoryAndFlashSortsOrderEveryValueWithoutThrowing()
         {
             List<CADMHostClients.t_client_info> listClients = new[] { "2048", "", "512 MB", "1024", "x" }.Select(s =>

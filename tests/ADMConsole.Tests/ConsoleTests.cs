@@ -1,3 +1,4 @@
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using ADM;
@@ -9,18 +10,33 @@ namespace ADMConsole.Tests
     public class ConsoleTests
     {
         [Fact]
-        public void OptionsKeepWhatConsoleSettingWrites()
+        public void ConsoleSettingKeepsWhatItsBoxesSay()
         {
-            COptions xOptions = new COptions();
-            string strOld = xOptions.GetValue("ServerAutoReconnectInterval");
-            xOptions.SetValue("ServerAutoReconnectInterval", "17");
-            xOptions.SetValue("StartMaximized", "1");
-            COptions xReread = new COptions();
-            Assert.Equal("17", xReread.GetValue("ServerAutoReconnectInterval"));
-            Assert.Equal(1, int.Parse(xReread.GetValue("StartMaximized")));
-            Assert.Equal(1, int.Parse(xReread.GetValue("SaveServerList")));
-            xOptions.SetValue("ServerAutoReconnectInterval", strOld);
-            xOptions.SetValue("StartMaximized", "0");
+            byte[] bOld = File.Exists(COptions.strFilename) ? File.ReadAllBytes(COptions.strFilename) : null;
+            try
+            {
+                // As File → Console Setting: values set in its boxes, then OK.
+                using (CDialogConsoleSetting xDlg = new CDialogConsoleSetting(new COptions()))
+                {
+                    xDlg.Show();
+                    ((CheckBox)xDlg.Controls.Find("csetConnChkAutoReconnect", true)[0]).Checked = true;
+                    xDlg.Controls.Find("csetConnUpdnReconnTime", true)[0].Text = "17";
+                    ((CheckBox)xDlg.Controls.Find("csetConnChkSaveServerList", true)[0]).Checked = false;
+                    ((CheckBox)xDlg.Controls.Find("csetOptChkWinMaxStartup", true)[0]).Checked = true;
+                    ((Button)xDlg.Controls.Find("csetBtnOK", true)[0]).PerformClick();
+                }
+                COptions xReread = new COptions();
+                Assert.Equal("17", xReread.GetValue("ServerAutoReconnectInterval"));
+                Assert.Equal("0", xReread.GetValue("SaveServerList"));
+                Assert.Equal("1", xReread.GetValue("StartMaximized"));
+            }
+            finally
+            {
+                if (bOld != null)
+                    File.WriteAllBytes(COptions.strFilename, bOld);
+                else
+                    File.Delete(COptions.strFilename);
+            }
         }
 
         [Fact]

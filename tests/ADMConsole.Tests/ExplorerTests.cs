@@ -1,4 +1,6 @@
+using System.Collections.Generic;
 using System.Linq;
+using System.Windows.Forms;
 using ADM.ServerObjects;
 using Xunit;
 
@@ -32,6 +34,37 @@ namespace ADMConsole.Tests
                 xGroups.RemoveGroupToServer(xLab);
                 Assert.True(StandIn.Until(() => xLab.isDeleted()));
                 Assert.True(StandIn.Until(() => xHost.xClients.CLIENTS["00E04C680101"].nHOSTGROUP == 0));
+                xHost.stop(true);
+            }
+        }
+
+        [Fact]
+        public void ServerSettingShowsAppliedValuesOnReopen()
+        {
+            using (StandIn xStandIn = new StandIn())
+            using (ADMConsole xConsole = new ADMConsole())
+            {
+                ADMHost xHost = xStandIn.LogOn();
+                // Answers the options dialog the main form shows: PollInterval's value is read and
+                // set to 9, with OK the first time and Cancel the next.
+                List<string> listShown = new List<string>();
+                Timer xTimer = new Timer { Interval = 100 };
+                xTimer.Tick += (s, e) =>
+                {
+                    DlgServerOption xDlg = Application.OpenForms.OfType<DlgServerOption>().FirstOrDefault(d => d.DialogResult == DialogResult.None);
+                    if (xDlg == null)
+                        return;
+                    DataGridViewRow xRow = ((DataGridView)xDlg.Controls.Find("gridOptions", true)[0]).Rows.Cast<DataGridViewRow>()
+                        .First(r => "PollInterval".Equals(r.Cells[0].Value));
+                    listShown.Add(xRow.Cells[1].Value.ToString());
+                    xRow.Cells[1].Value = "9";
+                    xDlg.DialogResult = listShown.Count == 1 ? DialogResult.OK : DialogResult.Cancel;
+                };
+                xTimer.Start();
+                xConsole.ServerSetting(xHost);
+                xConsole.ServerSetting(xHost);
+                xTimer.Dispose();
+                Assert.Equal(new[] { "5", "9" }, listShown);
                 xHost.stop(true);
             }
         }

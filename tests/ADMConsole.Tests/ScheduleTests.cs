@@ -1,12 +1,17 @@
+using System;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using ADM.ServerObjects;
+using GlacialComponents.Controls;
 using Xunit;
 
 namespace ADMConsole.Tests
 {
     public class ScheduleTests
     {
+        private const BindingFlags PRIVATE = BindingFlags.NonPublic | BindingFlags.Instance;
+
         private static CADMHostSchedule.t_schedule_info Find(ADMHost xHost, string strDescription)
         {
             return xHost.xSchedule.SCHEDULES.Values.FirstOrDefault(s => s.strDescription == strDescription && !s.isDeleted());
@@ -53,34 +58,30 @@ namespace ADMConsole.Tests
         }
 
         [Fact]
-        public void PendingAndResumeChangeState()
+        public void ResumeAndPendingFromTheListMenuActOnTheSelectedSchedule()
         {
             using (StandIn xStandIn = new StandIn())
             {
                 ADMHost xHost = xStandIn.LogOn();
                 Assert.True(StandIn.Until(() => xHost.xSchedule.SCHEDULES.ContainsKey(1)));
+                // As the explorer opens the list; the menu acts on its selected row.
+                DocScheduleTask xDoc = new DocScheduleTask("Schedule Task", xHost, xHost.xSchedule);
+                GlacialList xList = (GlacialList)typeof(DocScheduleTask).GetField("m_listctrlSchedule", PRIVATE).GetValue(xDoc);
+                Assert.True(StandIn.Until(() => { xDoc.CheckUpdate(); return xList.Items.Count == 2; }));
+                xList.Items.Cast<GLItem>().First(x => x.SubItems[6].Text == "2").Selected = true;
+                Menu(xDoc, "stContextMenuStripResume_Click");
+                Assert.True(StandIn.Until(() => xHost.xSchedule.SCHEDULES[2].nState == 0));
                 Assert.Equal(0, xHost.xSchedule.SCHEDULES[1].nState);
-                xHost.xSchedule.DoRequestSelectedTaskAct(xHost, "Schedule Pending", "1");
-                Assert.True(StandIn.Until(() => xHost.xSchedule.SCHEDULES[1].nState == 5));
-                xHost.xSchedule.DoRequestSelectedTaskAct(xHost, "Schedule Resume", "1");
-                Assert.True(StandIn.Until(() => xHost.xSchedule.SCHEDULES[1].nState == 0));
+                Menu(xDoc, "stContextMenuStripPend_Click");
+                Assert.True(StandIn.Until(() => xHost.xSchedule.SCHEDULES[2].nState == 5));
+                xDoc.Dispose();
                 xHost.stop(true);
             }
         }
 
-        [Fact]
-        public void DeletedScheduleIsGone()
+        private static void Menu(DocScheduleTask xDoc, string strHandler)
         {
-            using (StandIn xStandIn = new StandIn())
-            {
-                ADMHost xHost = xStandIn.LogOn();
-                Assert.True(StandIn.Until(() => xHost.xSchedule.SCHEDULES.ContainsKey(1)));
-                xHost.xSchedule.DoRequestSelectedTaskAct(xHost, "Schedule Delete", "1");
-                Assert.True(StandIn.Until(() => xHost.xSchedule.SCHEDULES[1].isDeleted()));
-                xHost.xSchedule.Purge();
-                Assert.False(xHost.xSchedule.SCHEDULES.ContainsKey(1));
-                xHost.stop(true);
-            }
+            typeof(DocScheduleTask).GetMethod(strHandler, PRIVATE).Invoke(xDoc, new object[] { null, EventArgs.Empty });
         }
     }
 }

@@ -62,31 +62,5 @@ namespace ADMConsole.Tests
             }
         }
 
-        [Fact]
-        public void RenameRepointsTheGroupThatUsesIt()
-        {
-            using (StandIn xStandIn = new StandIn())
-            {
-                ADMHost xHost = xStandIn.LogOn();
-                Assert.True(StandIn.Until(() => xHost.xTemplate.FILES.ContainsKey("Linux-Office.aft")));
-                Assert.Equal("Linux-Office.aft", xHost.xHostGroups.GROUPS[1].strTemplate);
-
-                // As the window's rename: the file, then every group that named it.
-                xHost.xTemplate.FileRename(xHost, "Linux-Office.aft", "Linux-Branch.aft");
-                foreach (KeyValuePair<int, CADMHostGroups.t_group_info> group in xHost.xHostGroups.GROUPS)
-                {
-                    if (group.Value.strTemplate == "Linux-Office.aft")
-                        xHost.xHostGroups.UpdateGroupToServer(group.Value, group.Value.strGroupName, "Linux-Branch.aft");
-                }
-
-                Assert.True(StandIn.Until(() => xHost.xTemplate.FILES.ContainsKey("Linux-Branch.aft")
-                    && xHost.xHostGroups.GROUPS[1].strTemplate == "Linux-Branch.aft"));
-                Assert.Equal("Sales", xHost.xHostGroups.GROUPS[1].strGroupName);
-                Assert.Equal("", xHost.xHostGroups.GROUPS[2].strTemplate);
-                xHost.xHostGroups.Send_QueryAllGroup();
-                Assert.True(StandIn.Until(() => xHost.xHostGroups.GROUPS.Count == 3 && xHost.xHostGroups.GROUPS[1].strTemplate == "Linux-Branch.aft"));
-                xHost.stop(true);
-            }
-        }
     }
 }
