@@ -184,8 +184,11 @@ public partial class CADMServer {
         { "Wakeup On Lan", 712 }, { "Reboot", 713 }, { "Poweroff", 714 }, { "UpdateImage", 715 }
     };
 
-    private void SchedLog(CSession xSession, int nAction, string strMemo, XElement xS) {
-        m_xLog.Write("Schedulelog", xSession, nAction, true, strMemo, m_xLog.NextEventID(), "Scheduledesp", At(xS, "D"));
+    /// <summary>Writes the schedule's row and returns its event id.</summary>
+    private long SchedLog(CSession xSession, int nAction, string strMemo, XElement xS) {
+        long nEventID = m_xLog.NextEventID();
+        m_xLog.Write("Schedulelog", xSession, nAction, true, strMemo, nEventID, "Scheduledesp", At(xS, "D"));
+        return nEventID;
     }
 
     /// <summary>N from W: "Once yyyy-MM-dd HH:mm", "Daily HH:mm", "Weekly DayOfWeek HH:mm".</summary>
@@ -218,8 +221,9 @@ public partial class CADMServer {
         xS.SetAttributeValue("L", Now());
         Push(5, WithA(xS, "C", "St", "L"));
         int nCode;
-        SchedLog(xSession, m_mapScheduleCode.TryGetValue(strAction, out nCode) ? nCode : 716, strAction, xS);
-        try { DeviceAction(xSession, strAction, xS, Macs(xS), "Schedule: " + At(xS, "D")); }
+        // The run's device rows carry its schedule row's event id, by which the log finds them.
+        long nEventID = SchedLog(xSession, m_mapScheduleCode.TryGetValue(strAction, out nCode) ? nCode : 716, strAction, xS);
+        try { DeviceAction(xSession, strAction, xS, Macs(xS), "Schedule: " + At(xS, "D"), nEventID); }
         catch (Exception e) { AddEvent(3, null, "Schedule: " + At(xS, "D"), strAction + " failed", e.Message); }
         After(2 * m_dDelay + 0.5, () => {
             if (!m_listSchedules.Contains(xS))
@@ -418,7 +422,7 @@ public partial class CADMServer {
         { "SetEWF Enable", 331 }, { "SetEWF Commit", 332 }, { "SetEWF CommitDisable", 333 }
     };
 
-    private void DeviceAction(CSession xSession, string strAction, XElement xReq, List<string> listMAC, string strOwner) {
+    private void DeviceAction(CSession xSession, string strAction, XElement xReq, List<string> listMAC, string strOwner, long nEventID = 0) {
         XElement xFirstC = xReq.Element("C");
         string strFile = (string)xReq.Attribute("F") ?? (xFirstC != null ? At(xFirstC, "F") : "");
         string strEWF = At(xReq, "EWFCMD");
@@ -433,7 +437,8 @@ public partial class CADMServer {
         if (nFileType >= 0)
             FilePath(nFileObject, strFile); // checks the name
 
-        long nEventID = m_xLog.NextEventID();
+        if (nEventID == 0)
+            nEventID = m_xLog.NextEventID();
         XElement xTask = AddTask(strAction, strAction + (strFile != "" ? " " + strFile : "") + " for " + listMAC.Count + " client(s)");
         int nFail = 0;
         foreach (string strMAC in listMAC) {
