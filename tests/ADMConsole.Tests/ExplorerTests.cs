@@ -19,13 +19,6 @@ namespace ADMConsole.Tests
                 Assert.True(StandIn.Until(() => xGroups.GROUPS.Values.Any(g => g.strGroupName == "Lab2" && !g.isDeleted())));
                 CADMHostGroups.t_group_info xLab = xGroups.GROUPS.Values.First(g => g.strGroupName == "Lab2");
 
-                // Group → Refresh: a group that comes back in the reply keeps its object.
-                xLab.resetChanged();
-                Assert.True(StandIn.Until(() => xGroups.Send_QueryAllGroup() == 1));
-                Assert.True(StandIn.Until(() => xLab.isChanged()));
-                Assert.False(xLab.isDeleted());
-                Assert.Same(xLab, xGroups.GROUPS[xLab.nGroupID]);
-
                 xGroups.UpdateGroupToServer(xLab, "Lab2b", xLab.strTemplate);
                 Assert.True(StandIn.Until(() => xLab.strGroupName == "Lab2b"));
 

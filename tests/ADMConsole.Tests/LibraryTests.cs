@@ -62,6 +62,16 @@ namespace ADMConsole.Tests
             Assert.True(xHost.xHostGroups.GROUPS[0].isDeleted());
             xHost.xHostGroups.Purge();
             Assert.Equal(new[] { 1, 5 }, xHost.xHostGroups.GROUPS.Keys.OrderBy(k => k));
+
+            // Group → Refresh: a group that comes back keeps its object (its list stays open), a
+            // new one is added and a missing one is deleted.
+            xLab.resetChanged();
+            CADMHostGroups.t_group_info xNew = xHost.xHostGroups.GROUPS[5];
+            Reply(xHost, 2, "Query All Group", "<AMS R=\"Query All Group\" O=\"2\"><G I=\"1\" N=\"Lab\" T=\"b.aft\"/><G I=\"7\" N=\"Seven\" T=\"\"/></AMS>");
+            Assert.Same(xLab, xHost.xHostGroups.GROUPS[1]);
+            Assert.True(xLab.isChanged() && !xLab.isDeleted());
+            Assert.True(xNew.isDeleted());
+            Assert.Equal(new[] { 1, 7 }, xHost.xHostGroups.GROUPS.Keys.OrderBy(k => k));
         }
 
         [Fact]
