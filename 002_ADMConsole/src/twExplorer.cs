@@ -178,9 +178,8 @@ namespace ADMConsole
                                             treeNodeGroup.Name = "Group";
                                             treeNodeGroup.Tag = group;
 
-                                            // A group with ID 0 gets no context menu here.
-                                            if (group.nGroupID != 0)
-                                                treeNodeGroup.ContextMenuStrip = this.menuGroup;
+                                            // Every group gets the group menu; menuGroup_Opening sets its items by ID.
+                                            treeNodeGroup.ContextMenuStrip = this.menuGroup;
                                         }
                                     }
                                     catch (Exception ex1)
@@ -461,7 +460,7 @@ namespace ADMConsole
                         // The tree is not searched for an existing node. A group counts as new
                         // only because CheckHostGruopUpdate_Modified has already reset the flag of
                         // every group that is shown. Nodes added here get menuGroup whatever their
-                        // ID, while RefreshData leaves the menu off for ID 0.
+                        // ID, as in RefreshData.
                         if (item.Value.isChanged() && !item.Value.isDeleted())
                         {
                             TreeNode nodeGroup = NodeHost.Nodes[0].Nodes.Add(null, item.Value.strGroupName, "Group.PNG", "Group.PNG");
