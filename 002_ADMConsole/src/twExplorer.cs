@@ -1275,7 +1275,27 @@ namespace ADMConsole
 
         private void miObjects_Refresh_Click(object sender, EventArgs e)
         {
-
+            try
+            {
+                TreeNode objects = treeViewExplorer.SelectedNode;
+                if (m_xConsole != null && objects != null)
+                {
+                    ADMHost host = (ADMHost)objects.Parent.Tag;
+                    if (objects.Name == "Template")
+                        host.xTemplate.Send_QueryAllFiles();
+                    else if (objects.Name == "Firmware")
+                        host.xFirmware.Send_QueryAllFiles();
+                    else if (objects.Name == "Component")
+                        host.xComponent.Send_QueryAllFiles();
+                    else if (objects.Name == "Schedule Task")
+                        host.xSchedule.Send_QueryAllSchedule();
+                }
+            }
+            catch (Exception ex)
+            {
+                string szMessage = ex.ToString();
+                ErrorControl com = new ErrorControl("miObjects_Refresh_Click TWExplorer", szMessage);
+            }
         }
 
         private void miGroup_WakeonLAN_Click(object sender, EventArgs e)

@@ -63,6 +63,32 @@ namespace ADMConsole.Tests
         }
 
         [Fact]
+        public void FirmwareFolderRefreshListsAFilePutIntoTheServersFolder()
+        {
+            using (StandIn xStandIn = new StandIn())
+            using (ADMConsole xConsole = new ADMConsole())
+            {
+                ADMHost xHost = xStandIn.LogOn();
+                xConsole.AddHost(xHost);
+                // The Default list the explorer opens finds no ADMServer or UPnpSrv process here:
+                // its boxes are answered.
+                Timer xTimer = new Timer { Interval = 100 };
+                xTimer.Tick += (s, e) => Application.OpenForms.OfType<Form>().Where(f => f.Text == "Check Evn-Msg").ToList().ForEach(f => f.Close());
+                xTimer.Start();
+                xConsole.Show();
+                twExplorer xExplorer = Application.OpenForms.OfType<twExplorer>().Single();
+                TreeView xTree = (TreeView)xExplorer.Controls.Find("treeViewExplorer", true)[0];
+                xTree.SelectedNode = xTree.Nodes[0].Nodes[0].Nodes["Firmware"];
+                System.IO.File.WriteAllText(System.IO.Path.Combine(xStandIn.FileRoot, "Image", "new.afw"), "image");
+                System.Threading.Thread.Sleep(2100);
+                xTree.SelectedNode.ContextMenuStrip.Items["miObjects_Refresh"].PerformClick();
+                Assert.True(StandIn.Until(() => xHost.xFirmware.FILES.ContainsKey("new.afw")));
+                xTimer.Dispose();
+                xHost.stop(true);
+            }
+        }
+
+        [Fact]
         public void HostReconnectsWhenTheServerComesBack()
         {
             StandIn xStandIn = new StandIn();
