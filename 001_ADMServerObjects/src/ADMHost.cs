@@ -325,6 +325,7 @@ namespace ADM.ServerObjects
         /// </summary>
         public ADMHost(ADMServerObjects xADMServerObjects, string sHostIP, int nPort, string sUsername, string sPassword)
         {
+            m_xADMServerObjects = xADMServerObjects;
             m_sHostIP = sHostIP;
             if (nPort == 0)
             {
@@ -651,8 +652,11 @@ namespace ADM.ServerObjects
                         // called and before any new connect attempt in this pass.
                         if (_CnntStatus == enumCnntStatus.ConnectError)
                         {
-                            m_pTaskInfo.Action1 = "ConnectError";
-                            m_pTaskInfo.Message = m_pAdminSocket.strError;
+                            if (m_pTaskInfo != null)
+                            {
+                                m_pTaskInfo.Action1 = "ConnectError";
+                                m_pTaskInfo.Message = m_pAdminSocket.strError;
+                            }
                             m_pAdminSocket.ResetError();
                         }
                         if (_CnntStatus != enumCnntStatus.Connected)
@@ -976,9 +980,9 @@ namespace ADM.ServerObjects
             {
                 if (m_xADMHost.AdminSocket.CnntStatus == enumCnntStatus.Connected)
                 {
-                    // The password goes into the P attribute as given. The MAC is the text of a
-                    // single C element.
-                    String xmlAuth = "<AMS A=\"AMS Authentication\" O=\"1\" P=\"" + sPassword + "\"><C>" + sMAC.ToUpper() + "</C></AMS>\0";
+                    // The password goes into the P attribute with XML special characters escaped.
+                    // The MAC is the text of a single C element.
+                    String xmlAuth = "<AMS A=\"AMS Authentication\" O=\"1\" P=\"" + System.Security.SecurityElement.Escape(sPassword) + "\"><C>" + sMAC.ToUpper() + "</C></AMS>\0";
 
                     byte[] sendMsg = System.Text.Encoding.UTF8.GetBytes(xmlAuth);
                     m_xADMHost.AdminSocket.SendCommand((int)enumClientMessageHeader.MSG_XML_DATA, sendMsg, sendMsg.Length);
@@ -1009,7 +1013,7 @@ namespace ADM.ServerObjects
                        strPackage = strPackage + "<C>" + sMAC[i].ToString().ToUpper() + "</C>";
                    }
 
-                   xmlAuth = "<AMS A=\"AMS Authentication\" O=\"1\" P=\"" + sPassword + "\">" + strPackage + "</AMS>\0";
+                   xmlAuth = "<AMS A=\"AMS Authentication\" O=\"1\" P=\"" + System.Security.SecurityElement.Escape(sPassword) + "\">" + strPackage + "</AMS>\0";
 
                    byte[] sendMsg = System.Text.Encoding.UTF8.GetBytes(xmlAuth);
                    m_xADMHost.AdminSocket.SendCommand((int)enumClientMessageHeader.MSG_XML_DATA, sendMsg, sendMsg.Length);
