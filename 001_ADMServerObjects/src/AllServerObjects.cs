@@ -181,6 +181,10 @@ namespace ADM.ServerObjects
             // The current list is stopped and emptied before the file is read, so an unreadable or
             // missing file leaves the console with no hosts, and nResult stays 1 either way.
             MyFreeAll();
+            if (blServerStarted)
+            {
+                m_xBroadcastServers.start();
+            }
 
             try
             {
