@@ -589,14 +589,12 @@ namespace ADM.ServerObjects
                                                 tfInfo.setChanged();
                                             }
                                             // A rename moves the entry under the new name. The old
-                                            // entry is removed by its strFilename, which only
-                                            // matches the map key when the two were equal when it
-                                            // was added.
+                                            // entry is removed by the map key it was found under.
                                             if (xInfo.strFilename != tfInfo.strFilename)
                                             {
                                                 try
                                                 {
-                                                    m_mapFiles.Remove(tfInfo.strFilename);
+                                                    m_mapFiles.Remove(strKey);
                                                     tfInfo.strFilename = xInfo.strFilename;
                                                     tfInfo.setChanged();
                                                     m_mapFiles.Add(tfInfo.strFilename, tfInfo);
