@@ -67,6 +67,7 @@ namespace ADM.ServerObjects
                         if (pData[p] == '-')
                         {
                             msg[q++] = (byte) ' ';
+                            p++;
                         }
                         else
                         {
