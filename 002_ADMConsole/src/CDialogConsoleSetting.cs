@@ -102,6 +102,13 @@ namespace ADMConsole
             {
                 // The interval is written only while auto reconnect is on. Otherwise the last
                 // stored interval stays, and Load shows it again.
+                int nInterval;
+                if (!int.TryParse(this.csetConnUpdnReconnTime.Text, out nInterval))
+                {
+                    this.csetTab.SelectTab("csetOption");
+                    this.csetConnUpdnReconnTime.Focus();
+                    return;
+                }
                 m_xOptions.SetValue("ServerAutoReconnectInterval", this.csetConnUpdnReconnTime.Text);
             }
             // 窗口 项
@@ -134,7 +141,8 @@ namespace ADMConsole
                 m_xOptions.SetValue("RDPFullScreen", "0");
             }
             // 窗口的宽
-            if (int.Parse(this.csetOptTxtRDPWidth.Text) > 0)
+            int nWidth;
+            if (int.TryParse(this.csetOptTxtRDPWidth.Text, out nWidth) && nWidth > 0)
             {
                 m_xOptions.SetValue("RDPWinWidth", this.csetOptTxtRDPWidth.Text);
             }
@@ -149,7 +157,8 @@ namespace ADMConsole
                 return;
             }
             // 窗口的高
-            if (int.Parse(csetOptTxtRDPHeight.Text) > 0)
+            int nHeight;
+            if (int.TryParse(csetOptTxtRDPHeight.Text, out nHeight) && nHeight > 0)
             {
                 m_xOptions.SetValue("RDPWinHeight", this.csetOptTxtRDPHeight.Text);
             }

@@ -23,6 +23,13 @@ namespace ADMConsole.Tests
                     xDlg.Controls.Find("csetConnUpdnReconnTime", true)[0].Text = "17";
                     ((CheckBox)xDlg.Controls.Find("csetConnChkSaveServerList", true)[0]).Checked = false;
                     ((CheckBox)xDlg.Controls.Find("csetOptChkWinMaxStartup", true)[0]).Checked = true;
+                    // A width that is no number keeps the dialog open for another try.
+                    Control xWidth = xDlg.Controls.Find("csetOptTxtRDPWidth", true)[0];
+                    string strWidth = xWidth.Text;
+                    xWidth.Text = "wide";
+                    ((Button)xDlg.Controls.Find("csetBtnOK", true)[0]).PerformClick();
+                    Assert.Equal(DialogResult.None, xDlg.DialogResult);
+                    xWidth.Text = strWidth;
                     ((Button)xDlg.Controls.Find("csetBtnOK", true)[0]).PerformClick();
                 }
                 COptions xReread = new COptions();
