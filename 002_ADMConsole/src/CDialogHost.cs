@@ -109,8 +109,9 @@ namespace ADMConsole
                 return;
             }
             //chk
+            int nPortValue;
             if (comboPort.Text.Trim() == "" ||
-                (comboPort.Text.Length > 0 && int.Parse(comboPort.Text) == 0))
+                !int.TryParse(comboPort.Text, out nPortValue) || nPortValue == 0)
             {
                 comboPort.SelectAll();
                 comboPort.Focus();
