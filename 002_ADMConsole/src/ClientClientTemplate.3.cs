@@ -691,9 +691,8 @@ namespace ADMConsole
             if (OrignList.Hand == "1")
                 this.cpMouseLeft.Checked = true;
                 
-            // Unlike the other numeric fields, this only guards against "0" and null, so an empty
-            // Speed reaches int.Parse and throws.
-            if (OrignList.Speed != "0" && OrignList.Speed != null)
+            // Unlike the other numeric fields, this also skips "0", as well as null and empty.
+            if (OrignList.Speed != "0" && OrignList.Speed != null && OrignList.Speed != "")
             {
                 // Raising Maximum to a fixed 200 only helps values up to 200; a stored speed above
                 // 200 still throws when Value is set.
