@@ -148,7 +148,7 @@ namespace ADMConsole
 			}
 			// Speed "0" means "not changed", so the speed box stays unchecked and the slider keeps
 			// its default.
-			if (OrignList.Speed != "0")
+			if (OrignList.Speed != "0" && OrignList.Speed != "")
 			{
 				this.cpMouseChangeSpeed.Checked = true;
 				this.cpMouseSpeed.Value = int.Parse(OrignList.Speed);
@@ -312,9 +312,10 @@ namespace ADMConsole
                 this.cpKeyboardRate.Value = (this.cpKeyboardRate.Minimum + this.cpKeyboardRate.Maximum) / 2;
             }
             // The delay falls back the same way. For example, (250 + 1000) / 2 = 625 ms when the
-            // stored value is empty or above 1000.
+            // stored value is empty, below 250 or above 1000.
             if (OrignList.RepeatDelay != "" && int.Parse(OrignList.RepeatDelay) 
-              <= this.cpKeyboardDelay.Maximum)
+              <= this.cpKeyboardDelay.Maximum
+              && int.Parse(OrignList.RepeatDelay) >= this.cpKeyboardDelay.Minimum)
             {
                 this.cpKeyboardDelay.Value = int.Parse(OrignList.RepeatDelay);
             }
@@ -342,7 +343,7 @@ namespace ADMConsole
             {
                 this.cpMouseLeft.Checked = true;
             }
-            if (OrignList.Speed != "0")
+            if (OrignList.Speed != "0" && OrignList.Speed != "")
             {
                 this.cpMouseChangeSpeed.Checked = true;
                 this.cpMouseSpeed.Value = int.Parse(OrignList.Speed);
@@ -728,7 +729,7 @@ namespace ADMConsole
             }
             // Unlike Linux and CE, the speed box is not ticked here; only the slider value is
             // loaded.
-            if (OrignList.Speed != "0")
+            if (OrignList.Speed != "0" && OrignList.Speed != "")
             {
                 this.cpMouseSpeed.Value = int.Parse(OrignList.Speed);
             }
