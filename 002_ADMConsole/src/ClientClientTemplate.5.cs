@@ -88,7 +88,7 @@ namespace ADMConsole
             catch (Exception e)
             {
                 string hhh = e.ToString();
-                new ErrorControl("setListForLinux ClientTemplate Citrix:" + this.ClientData["DesktopApplianceMode"], hhh);
+                new ErrorControl("setListForLinux ClientTemplate Citrix:DesktopApplianceMode", hhh);
             }
         }
 
@@ -340,7 +340,7 @@ namespace ADMConsole
             this.ClientData["RepeatRate"] = cpKeyboardRate.Value.ToString();
             this.ClientData["RepeatDelay"] = cpKeyboardDelay.Value.ToString();
 
-            this.ClientData["BootNumlockOn"] = this.turn(cpKeyboardChangeState.Checked);
+            this.ClientData["BootNumlockOn"] = this.turn(cpKeyboardEnableNumlock.Checked);
 
             this.ClientData["Hand"] = this.turn(cpMouseLeft.Checked);
             this.ClientData["ChangePointerSpeed"] = this.turn(cpMouseChangeSpeed.Checked);
@@ -386,11 +386,11 @@ namespace ADMConsole
                 ClientData["WINS2"] = cpDNSSecondaryWins.Text;
             }
             // timezone has three columns, hence Length / 3 rows. The display text is matched
-            // against column 0. If nothing matches, TimeZoneCE keeps its old value.
+            // against column 0, or column 1 for the CE list. If nothing matches, TimeZoneCE keeps its old value.
             int j = 0;
             while (j < this.timezone.Length / 3)
             {
-                if (this.cpRegionalTimeZone.Text == this.timezone[j, 0])
+                if (this.cpRegionalTimeZone.Text == this.timezone[j, 0] || this.cpRegionalTimeZone.Text == this.timezone[j, 1])
                 {
                     this.ClientData["TimeZoneCE"] = this.timezone[j, 1];
                 }

@@ -36,8 +36,12 @@ namespace ADMConsole.Tests
                 dlgEditTemplate.SetAgentVersion(4016);
                 dlgEditTemplate.setClientHardware(tplData["H"]);
                 dlgEditTemplate.Show();
+                // Num Lock is kept off while its initial state is changed.
+                ((System.Windows.Forms.CheckBox)dlgEditTemplate.Controls.Find("cpKeyboardChangeState", true)[0]).Checked = true;
+                ((System.Windows.Forms.CheckBox)dlgEditTemplate.Controls.Find("cpKeyboardEnableNumlock", true)[0]).Checked = false;
                 tplData = dlgEditTemplate.rtuData();
                 dlgEditTemplate.Close();
+                Assert.Equal("0", tplData["BootNumlockOn"]);
                 Assert.Equal("UTC+08:00 Taipei", tplData["TimeZoneLX"]);
                 Assert.Equal("1920x1080", tplData["Resolution"]);
                 tplData["Volume"] = "65";
