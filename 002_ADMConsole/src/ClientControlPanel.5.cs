@@ -138,7 +138,7 @@ namespace ADMConsole
             catch (Exception e)
             {
                 string err = e.ToString();
-                ErrorControl Frm = new ErrorControl("setListForLinux ClientControlPanel Citrix:" + ClientData["DesktopApplianceMode"], err);
+                ErrorControl Frm = new ErrorControl("setListForLinux ClientControlPanel Citrix:" + (ClientData.ContainsKey("DesktopApplianceMode") ? ClientData["DesktopApplianceMode"] : ""), err);
                 
             }
         }
