@@ -664,6 +664,8 @@ namespace ADMConsole {
             this.cpADPicture1.Image = this.imageList2.Images[nPictureIndex % 2];
             this.mTime_end = DateTime.Now;
             TimeSpan mTime_difference = mTime_end - mTime_start;
+            // Only the first page's click handlers set cpADPicture, so it marks which page started the request.
+            bool blFirstPage = this.cpADPicture.Image != null;
             string strMSG = "";
             string strState = "";
             // The join and remove button texts serve as dialog titles;
@@ -701,12 +703,22 @@ namespace ADMConsole {
                 }
 
                 MessageBox.Show(strMSG, strState);
-                this.DomainUnlock1();
+                if (blFirstPage) {
+                    this.DomainUnlock();
+                }
+                else {
+                    this.DomainUnlock1();
+                }
             }
-            else if (mTime_difference.Minutes * 60 + mTime_difference.Seconds > this.cpADTimeOut.Value) {
+            else if (mTime_difference.Minutes * 60 + mTime_difference.Seconds > (blFirstPage ? this.cpADTimeOut.Value : this.cpADTimeOut1.Value)) {
                 this.timer1.Stop();
                 MessageBox.Show("Operation is timeout", strState);
-                this.DomainUnlock1();
+                if (blFirstPage) {
+                    this.DomainUnlock();
+                }
+                else {
+                    this.DomainUnlock1();
+                }
             }
         }
         /// <summary>
