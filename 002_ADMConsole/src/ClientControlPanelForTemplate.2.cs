@@ -119,8 +119,8 @@ namespace ADMConsole
         }
 
         /// <summary>
-        /// Escape cancels and Enter accepts directly, so the Enter path closes with OK without the
-        /// IP and password checks in button1_Click.
+        /// Escape cancels and Enter accepts through button1_Click, so the Enter path runs the same
+        /// IP and password checks.
         /// </summary>
         private void ClientControlPanelForWES_KeyDown(object sender, KeyEventArgs e)
         {
@@ -131,8 +131,7 @@ namespace ADMConsole
             }
             if (e.KeyCode == Keys.Enter)
             {
-                DialogResult = DialogResult.OK;
-                Close();
+                button1_Click(sender, EventArgs.Empty);
             }
         }
 
