@@ -320,7 +320,7 @@ namespace ADMConsole
             catch (Exception exc)
             {
                 string p = exc.ToString();
-                new ErrorControl("setSetListByTemplate ClientControlPanelForTemplate TerminalName:" + ClientData["Terminal Name"], p);
+                new ErrorControl("setSetListByTemplate ClientControlPanelForTemplate TerminalName:" + (ClientData.ContainsKey("Terminal Name") ? ClientData["Terminal Name"] : ""), p);
             }
             OrignList.GroupName = ClientData["Group Name"] != null ? ClientData["Group Name"] : "";
             OrignList.EnableVNC = ClientData["EnableVNC"] != null ? ClientData["EnableVNC"] : "";
@@ -362,7 +362,7 @@ namespace ADMConsole
             catch (Exception exc)
             {
                 string p = exc.ToString();
-                new ErrorControl("setSetListByTemplate ClientControlPanelForTemplate IP:" + ClientData["IP"], p);
+                new ErrorControl("setSetListByTemplate ClientControlPanelForTemplate IP:" + (ClientData.ContainsKey("IP") ? ClientData["IP"] : ""), p);
             }
             OrignList.MASK = ClientData["MASK"] != null ? ClientData["MASK"] : "";
             OrignList.GW = ClientData["GW"] != null ? ClientData["GW"] : "";
