@@ -23,6 +23,7 @@ namespace ADMConsole.Connection
         private string pb_JalbevioDevIp = "";
         private string pb_JalbevioDevMac = "";
         private string pfn_last = "";
+        private bool pb_SaveFailed = false;
 
         List<DlgRDP_A8ProBase> ListClsPF01 = new List<DlgRDP_A8ProBase>();
 
@@ -361,6 +362,12 @@ namespace ADMConsole.Connection
         {
             checkData();
 
+            if (pb_SaveFailed)
+            {
+                MessageBox.Show("  Update Failed!! " + lb_mag.Text, "A810 Console Message");
+                return;
+            }
+
             if (MessageBox.Show("  Update Completed , \r\n    End Setting!!", "A810 Console Message",
                                  MessageBoxButtons.OKCancel) == DialogResult.OK)
             {
@@ -370,6 +377,7 @@ namespace ADMConsole.Connection
 
         private void checkData()
         {
+            pb_SaveFailed = false;
             ChgedList.SavingPwd = "false";
             ChgedList.AutoLogon = "false";
             ChgedList.AutoReConn = "false";
@@ -411,6 +419,11 @@ namespace ADMConsole.Connection
                 if (chkag00.IndexOf("host_name") >= 0)
                 {
                     lb_mag.Text += "host_name change Succ!";
+                }
+                else
+                {
+                    pb_SaveFailed = true;
+                    lb_mag.Text = "Error Msg: " + chkag00;
                 }
 
             }
