@@ -211,7 +211,7 @@ namespace ADMConsole
             // overwritten and returned.
             cnntData["ServerName"] = txt_Citrix_Computer.Text;
             cnntData["UserName"] = txt_Citrix_Username.Text;
-            cnntData["Password"] = txt_Citrix_Password.Text;
+            cnntData["Password"] = chk_Citrix_Password.Checked ? txt_Citrix_Password.Text : "";
             cnntData["Domain"] = txt_Citrix_Domain.Text;
             cnntData["EnableFullScreen"] = this.rdo_Citrix_Fullscreen.Checked ? "1" : "0";
             cnntData["EnableAudio"] = this.rdo_Citrix_AudioOntheLocal.Checked ? "1" : "0";
