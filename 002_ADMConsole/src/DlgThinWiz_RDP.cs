@@ -464,7 +464,7 @@ namespace ADMConsole
             this.cnntData["winposstr"] = "";
             this.cnntData["ServerName"] = this.txt_RDP_Computer.Text;
             this.cnntData["UserName"] = this.txt_RDP_Username.Text;
-            this.cnntData["Password"] = this.txt_RDP_Password.Text;
+            this.cnntData["Password"] = this.chk_RDP_Password.Checked ? this.txt_RDP_Password.Text : "";
             this.cnntData["Domain"] = this.txt_RDP_Domain.Text;
             // The default size and the specified size both give "1". They are told apart only by
             // desktopwidth and desktopheight being zero or not, which is the rule the load handler
