@@ -423,7 +423,7 @@ namespace ADMConsole
             cnntData["Disable wallpaper"] = "1";
             cnntData["ServerName"] = txt_VMware_Computer.Text;
             cnntData["UserName"] = txt_VMware_Username.Text;
-            cnntData["Password"] = txt_VMware_Password.Text;
+            cnntData["Password"] = chk_VMware_Password.Checked ? txt_VMware_Password.Text : "";
             cnntData["Domain"] = txt_VMware_Domain.Text;
             // The default and specified sizes are both saved as "1". Only desktopwidth and
             // desktopheight tell them apart on reload.
