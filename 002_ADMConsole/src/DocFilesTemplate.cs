@@ -367,8 +367,7 @@ namespace ADMConsole
                     nameList.Add(m_listctrlFiles.Items[i].SubItems[1].Text);
             }
             
-            // The single-file request, the confirmation and the group update all use the first
-            // selected row.
+            // The single-file request and the confirmation use the first selected row.
             string strFilename = ((GLItem)m_listctrlFiles.Items.SelectedItems[0]).SubItems[1].Text;
             if (MessageBox.Show("Are you sure?", "Delete Confirmation", MessageBoxButtons.OKCancel, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button2) == DialogResult.OK)
             {
@@ -386,7 +385,7 @@ namespace ADMConsole
                 foreach (KeyValuePair<int, CADMHostGroups.t_group_info> group in m_xADMHost.xHostGroups.GROUPS)
                 {
                     CADMHostGroups.t_group_info t_group = group.Value;
-                    if(t_group.strTemplate==strFilename)
+                    if (nameList.Count > 1 ? nameList.Contains(t_group.strTemplate) : t_group.strTemplate == strFilename)
                     {
                         // Groups store templates by name. Passing "" detaches them from the
                         // deleted template.
