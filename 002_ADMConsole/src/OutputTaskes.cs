@@ -61,13 +61,28 @@ namespace ADMConsole
             xSubItemList[3].ImageIndex = -1;
             // Times are Windows file times, converted to local time; zero or negative values show
             // as an empty cell.
-            if (xTaskInfo.ftStart > 0)
-            {
-                xSubItemList[3].Text = DateTime.FromFileTime(xTaskInfo.ftStart).ToString();
+            try {
+                if (xTaskInfo.ftStart > 0)
+                {
+                    xSubItemList[3].Text = DateTime.FromFileTime(xTaskInfo.ftStart).ToString();
+                }
+                else
+                {
+                    xSubItemList[3].Text = "";
+                }
             }
-            else
+            catch(Exception e0)
             {
                 xSubItemList[3].Text = "";
+                ErrorControl xCtl0;
+                xCtl0 = new ErrorControl("AddNewOne OutputTask"
+                    + "ftStart" + xTaskInfo.ftStart.ToString()
+                    + ", ftFinish" + xTaskInfo.ftFinish.ToString()
+                    + ", strAction" + xTaskInfo.strAction
+                    + ", strMessage" + xTaskInfo.strMessage
+                    + ", strRunning" + xTaskInfo.strRunning
+                    + ", strState" + xTaskInfo.strState,
+                    e0.ToString());
             }
 
             xSubItemList[4] = new GLSubItem();
