@@ -169,8 +169,8 @@ namespace ADMConsole
                  cpMouseLeft.Checked = true;
             }
 
-            // Here "0" is treated as unset, but an empty string still reaches int.Parse.
-            if (OrignList.Speed != "0" )
+            // Here "0" and an empty string are treated as unset.
+            if (OrignList.Speed != "0" && OrignList.Speed != "")
             {
                  cpMouseSpeed.Value = int.Parse(OrignList.Speed);
             }
@@ -473,8 +473,9 @@ namespace ADMConsole
                 cpKeyboardRate.Value = (cpKeyboardRate.Minimum + cpKeyboardRate.Maximum) / 2;
             }
 
-            // The midpoint fallback here is (250 + 1000) / 2 = 625.
-            if (OrignList.RepeatDelay != "" && int.Parse(OrignList.RepeatDelay) <= cpKeyboardDelay.Maximum)
+            // The midpoint fallback here is (250 + 1000) / 2 = 625, also for a delay below 250.
+            if (OrignList.RepeatDelay != "" && int.Parse(OrignList.RepeatDelay) <= cpKeyboardDelay.Maximum
+                && int.Parse(OrignList.RepeatDelay) >= cpKeyboardDelay.Minimum)
             {
                 cpKeyboardDelay.Value = int.Parse(OrignList.RepeatDelay);
             }
@@ -497,7 +498,7 @@ namespace ADMConsole
                 cpMouseLeft.Checked = true;
             }
 
-            if (OrignList.Speed != "0")
+            if (OrignList.Speed != "0" && OrignList.Speed != "")
             {
                 cpMouseSpeed.Value = int.Parse(OrignList.Speed);
             }
@@ -970,7 +971,7 @@ namespace ADMConsole
                  cpMouseLeft.Checked = true;
             }
 
-            if (OrignList.Speed != "0" )
+            if (OrignList.Speed != "0" && OrignList.Speed != "")
             {
                  cpMouseSpeed.Value = int.Parse(OrignList.Speed);
             }
