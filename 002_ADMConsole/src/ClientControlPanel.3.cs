@@ -435,12 +435,13 @@ namespace ADMConsole
             switch (CtrlMode)
             {
                 case ControlPanelMode.CE:
-                    // CE terminals list time zones from column 1 of the three-column timezone
-                    // table; the other modes use column 0. The Contains test drops repeated names.
+                    // CE terminals list the names in column 0 of the three-column timezone table,
+                    // which setDataForCE shows and DataSet maps back to the code in column 1. The
+                    // Contains test drops repeated names.
                     for (int i = 0; i < timezone.Length / 3; i++)
                     {
-                        if (cpRegionalTimeZone.Items.Contains(timezone[i, 1]) == false)
-                            cpRegionalTimeZone.Items.Add(timezone[i, 1]);
+                        if (cpRegionalTimeZone.Items.Contains(timezone[i, 0]) == false)
+                            cpRegionalTimeZone.Items.Add(timezone[i, 0]);
                     }
                     setDataForCE();
                     break;

@@ -52,5 +52,21 @@ namespace ADMConsole.Tests
                 xHost.stop(true);
             }
         }
+
+        [Fact]
+        public void CeTimeZoneIsListedByNameAndSentAsItsCode()
+        {
+            using (StandIn xStandIn = new StandIn())
+            {
+                ADMHost xHost = xStandIn.LogOn();
+                ClientControlPanel xPanel = Open(xHost, "00E04C680105", 0);   // EMBEDDED CE, TimeZoneCE 5
+                ComboBox xZone = (ComboBox)typeof(ClientControlPanel).GetField("cpRegionalTimeZone", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(xPanel);
+                Assert.Equal("UTC+08:00 Taipei", xZone.Text);
+                xZone.SelectedItem = "UTC+09:00 Tokyo";
+                Assert.Equal("4", xPanel.returnData()["TimeZoneCE"]);
+                xPanel.Close();
+                xHost.stop(true);
+            }
+        }
     }
 }
