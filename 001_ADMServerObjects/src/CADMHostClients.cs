@@ -277,7 +277,7 @@ namespace ADM.ServerObjects {
                 if( m_xADMHost.getCnntStatus == enumCnntStatus.Connected){
                     string sCommand = string.Format("<AMS A=\"Query All Client\" O=\"{0}\"/>\0", m_nObjectID);
                     byte [] arrayBytes = Encoding.UTF8.GetBytes( sCommand );
-                    m_xADMHost.AdminSocket.SendCommand( 9, arrayBytes, arrayBytes.Length );
+                    m_xADMHost.AdminSocket.SendCommand((int)enumClientMessageHeader.MSG_XML_DATA, arrayBytes, arrayBytes.Length );
                     m_timeLastSend_QueryAllClient = DateTime.Now;
                     nRetu = 1;
                 }
@@ -651,7 +651,7 @@ namespace ADM.ServerObjects {
                     string sCommand = "<AMS A=\"LoadProperty\"  Client=\""+SecurityElement.Escape(sMAC.ToUpper())+"\" Param=\"Setting\" O=\"1\"  />\0";
                     byte [] arrayBytes = Encoding.UTF8.GetBytes( sCommand );
 							
-                    m_xADMHost.AdminSocket.SendCommand( 9, arrayBytes, arrayBytes.Length );
+                    m_xADMHost.AdminSocket.SendCommand((int)enumClientMessageHeader.MSG_XML_DATA, arrayBytes, arrayBytes.Length );
                     nRetu = 1;
                 }
             }
@@ -681,7 +681,7 @@ namespace ADM.ServerObjects {
                     string sCommand = "<AMS A=\"RemoveFromList\" O=\"1\">" + sTags + "</AMS>\0";
                     byte [] arrayBytes = Encoding.UTF8.GetBytes( sCommand );
 							
-                    m_xADMHost.AdminSocket.SendCommand( 9, arrayBytes, arrayBytes.Length );
+                    m_xADMHost.AdminSocket.SendCommand((int)enumClientMessageHeader.MSG_XML_DATA, arrayBytes, arrayBytes.Length );
                     nRetu = 1;
                 }
             }
@@ -709,7 +709,7 @@ namespace ADM.ServerObjects {
                     string sCommand = "<AMS A=\"CreateTemplate\" O=\"1\"><C F=\""+SecurityElement.Escape(Filename)+"\" D=\"Template File\" >"+SecurityElement.Escape(sMAC[0])+"</C></AMS>\0";
                     byte [] arrayBytes = Encoding.UTF8.GetBytes( sCommand );
 							
-                    m_xADMHost.AdminSocket.SendCommand( 9, arrayBytes, arrayBytes.Length );
+                    m_xADMHost.AdminSocket.SendCommand((int)enumClientMessageHeader.MSG_XML_DATA, arrayBytes, arrayBytes.Length );
                     nRetu = 1;
                 }
             }
@@ -742,7 +742,7 @@ namespace ADM.ServerObjects {
                     string sCommand = "<AMS A=\"ApplyTemplate\" F=\"" + SecurityElement.Escape(Filename) + "\" O=\"1\">" + sMACs + "</AMS>\0";
                     byte [] arrayBytes = Encoding.UTF8.GetBytes( sCommand );
 
-                    m_xADMHost.AdminSocket.SendCommand( 9, arrayBytes, arrayBytes.Length );
+                    m_xADMHost.AdminSocket.SendCommand((int)enumClientMessageHeader.MSG_XML_DATA, arrayBytes, arrayBytes.Length );
                     nRetu = 1;
                 }
             }
@@ -772,7 +772,7 @@ namespace ADM.ServerObjects {
                     string sCommand = "<AMS A=\"ApplyTemplate\" F=\"" + SecurityElement.Escape(Filename) + "\" O=\"1\">" + sMACs + "</AMS>\0";
                     byte [] arrayBytes = Encoding.UTF8.GetBytes( sCommand );
 
-                    m_xADMHost.AdminSocket.SendCommand( 9, arrayBytes, arrayBytes.Length );
+                    m_xADMHost.AdminSocket.SendCommand((int)enumClientMessageHeader.MSG_XML_DATA, arrayBytes, arrayBytes.Length );
                     nRetu = 1;
                 }
             }
@@ -803,7 +803,7 @@ namespace ADM.ServerObjects {
 
                     byte [] arrayBytes = Encoding.UTF8.GetBytes( sCommand );
 
-                    m_xADMHost.AdminSocket.SendCommand( 9, arrayBytes, arrayBytes.Length );
+                    m_xADMHost.AdminSocket.SendCommand((int)enumClientMessageHeader.MSG_XML_DATA, arrayBytes, arrayBytes.Length );
                     nRetu = 1;
                 }
             }
@@ -836,7 +836,7 @@ namespace ADM.ServerObjects {
                     string sCommand = "<AMS A=\"MessageBox\" O=\"1\" MT=\"Message\" MM=\"" + SecurityElement.Escape(sMessage) + "\">" + sMACs  + "</AMS>\0";
                     byte [] arrayBytes = Encoding.UTF8.GetBytes( sCommand );
 
-                    m_xADMHost.AdminSocket.SendCommand( 9, arrayBytes, arrayBytes.Length );
+                    m_xADMHost.AdminSocket.SendCommand((int)enumClientMessageHeader.MSG_XML_DATA, arrayBytes, arrayBytes.Length );
                     nRetu = 1;
                 }
             }
@@ -861,7 +861,7 @@ namespace ADM.ServerObjects {
                     string sCommand = "<AMS A=\"SetClientMemo\" O=\"1\" m=\""+SecurityElement.Escape(sMemo)+"\" pn=\""+SecurityElement.Escape(sPropertyNumber)+"\" Client=\""+SecurityElement.Escape(sMAC)+"\"></AMS>\0";
                     byte [] arrayBytes = Encoding.UTF8.GetBytes( sCommand );
                             
-                    m_xADMHost.AdminSocket.SendCommand( 9, arrayBytes, arrayBytes.Length );
+                    m_xADMHost.AdminSocket.SendCommand((int)enumClientMessageHeader.MSG_XML_DATA, arrayBytes, arrayBytes.Length );
                     nRetu = 1;
                 }
             }
@@ -887,7 +887,7 @@ namespace ADM.ServerObjects {
                     string sCommand = "<AMS A=\"SetClientADSSO\" Param=\"SetADSSO\" O=\"1\"><C n=\"1310\"><Setting><K N=\"ADSSOEnable\" V=\""+SecurityElement.Escape(sADEnable)+"\" T=\"4\" /><K N=\"ADSSODomainName\" V=\"" + SecurityElement.Escape(sDomain) + "\"  /><K N=\"ADSSOAccount\" V=\"" + SecurityElement.Escape(sAccount) + "\"  /><K N=\"ADSSOPassword\" V=\"" + SecurityElement.Escape(sPassword) + "\"  /></Setting></C><Client><MAC>" + SecurityElement.Escape(sMAC) + "</MAC></Client></AMS>\0";
                     byte [] arrayBytes = Encoding.UTF8.GetBytes( sCommand );
 							
-                    m_xADMHost.AdminSocket.SendCommand( 9, arrayBytes, arrayBytes.Length );
+                    m_xADMHost.AdminSocket.SendCommand((int)enumClientMessageHeader.MSG_XML_DATA, arrayBytes, arrayBytes.Length );
                     nRetu = 1;
                 }
             }
@@ -908,7 +908,7 @@ namespace ADM.ServerObjects {
                     string sCommand = "<AMS A=\"SetClientADSSO\" Param=\"SetADSSO\" O=\"1\"><C n=\"1310\"><Setting><K N=\"ADSSOEnable\" V=\"" + SecurityElement.Escape(sADEnable) + "\" T=\"4\" /><K N=\"ADSSOChoice\" V=\"" + SecurityElement.Escape(sReverse) + "\"  /><K N=\"ADSSOMethod\" V=\"" + SecurityElement.Escape(sADMethod) + "\"  /><K N=\"ADSSOAllowUserAutoLogin\" V=\"" + SecurityElement.Escape(sAllowUserAutoLogin) + "\" T=\"4\" /><K N=\"ADSSODomainName\" V=\"" + SecurityElement.Escape(sDomain) + "\"  /><K N=\"ADSSODomainIp\" V=\"" + SecurityElement.Escape(sDomainIp) + "\"  /><K N=\"ADSSOAccount\" V=\"" + SecurityElement.Escape(sAccount) + "\"  /><K N=\"ADSSOPassword\" V=\"" + SecurityElement.Escape(sPassword) + "\"  /></Setting></C><Client><MAC>" + SecurityElement.Escape(sMAC) + "</MAC></Client></AMS>\0";
                     byte[] arrayBytes = Encoding.UTF8.GetBytes(sCommand);
                             
-                    m_xADMHost.AdminSocket.SendCommand(9, arrayBytes, arrayBytes.Length);
+                    m_xADMHost.AdminSocket.SendCommand((int)enumClientMessageHeader.MSG_XML_DATA, arrayBytes, arrayBytes.Length);
                     nRetu = 1;
                 }
             } catch (Exception e) {
@@ -927,7 +927,7 @@ namespace ADM.ServerObjects {
                     string sCommand = "<AMS A=\"SetClientADSSO\" Param=\"SetADSSO\" O=\"1\"><C n=\"1310\"><Setting><K N=\"ADSSOEnable\" V=\"" + SecurityElement.Escape(sADEnable) + "\" T=\"4\" /><K N=\"ADSSOChoice\" V=\"" + SecurityElement.Escape(sReverse) + "\"  /><K N=\"ADSSOMethod\" V=\"" + SecurityElement.Escape(sADMethod) + "\"  /><K N=\"sLogonScreen\" V=\"" + SecurityElement.Escape(sLogonScreen) + "\" T=\"4\" /><K N=\"ADSSOAllowUserAutoLogin\" V=\"" + SecurityElement.Escape(sAllowUserAutoLogin) + "\" T=\"4\" /><K N=\"ADSSODomainName\" V=\"" + SecurityElement.Escape(sDomain) + "\"  /><K N=\"ADSSODomainIp\" V=\"" + SecurityElement.Escape(sDomainIp) + "\"  /><K N=\"ADSSOAccount\" V=\"" + SecurityElement.Escape(sAccount) + "\"  /><K N=\"ADSSOPassword\" V=\"" + SecurityElement.Escape(sPassword) + "\"  /></Setting></C><Client><MAC>" + SecurityElement.Escape(sMAC) + "</MAC></Client></AMS>\0";
                     byte[] arrayBytes = Encoding.UTF8.GetBytes(sCommand);
 
-                    m_xADMHost.AdminSocket.SendCommand(9, arrayBytes, arrayBytes.Length);
+                    m_xADMHost.AdminSocket.SendCommand((int)enumClientMessageHeader.MSG_XML_DATA, arrayBytes, arrayBytes.Length);
                     nRetu = 1;
                 }
             } catch (Exception e) {
@@ -948,7 +948,7 @@ namespace ADM.ServerObjects {
                     string command="<AMS A=\"SetClientADSSO\" Param=\"SetADSSO\" O=\"1\"><C n=\"1310\"><Setting><K N=\"ADSSOEnable\" V=\""+SecurityElement.Escape(sADEnable)+"\" T=\"4\" /><K N=\"ADSSOChoice\" V=\""+SecurityElement.Escape(sReverse)+"\"  /><K N=\"ADSSODomainName\" V=\""+SecurityElement.Escape(sDomain)+"\"  /><K N=\"ADSSODomainIp\" V=\""+SecurityElement.Escape(sDomainIp)+"\"  /><K N=\"ADSSOAccount\" V=\""+SecurityElement.Escape(sAccount)+"\"  /><K N=\"ADSSOPassword\" V=\""+SecurityElement.Escape(sPassword)+"\"  /></Setting></C><Client><MAC>"+SecurityElement.Escape(sMAC)+"</MAC></Client></AMS>\0";
                     byte [] buf=Encoding.UTF8.GetBytes( command);
 							
-                    m_xADMHost.AdminSocket.SendCommand( 9, buf, buf.Length);
+                    m_xADMHost.AdminSocket.SendCommand((int)enumClientMessageHeader.MSG_XML_DATA, buf, buf.Length);
                     nRetu = 1;
                 }
             }

@@ -225,7 +225,7 @@ namespace ADM.ServerObjects
                         // the bytes and counted in the length.
                         string sCmd = string.Format("<AMS A=\"Query All Files\" O=\"{0}\"/>\0", m_nObjectID);
                         Byte[] bCmd = System.Text.Encoding.UTF8.GetBytes(sCmd);
-                        m_xADMHost.AdminSocket.SendCommand(9, bCmd, bCmd.Length);
+                        m_xADMHost.AdminSocket.SendCommand((int)enumClientMessageHeader.MSG_XML_DATA, bCmd, bCmd.Length);
 
                         // The time is stored only after a successful send, so a failed or
                         // disconnected attempt can be retried at once.

@@ -47,7 +47,7 @@ namespace ADM.ServerObjects
                     byte[] bSendData = Encoding.UTF8.GetBytes(sMsg);
                     // The length sent is the byte count, not the string length. A name with
                     // non-ASCII characters encodes to more bytes than it has characters.
-                    m_xADMHost.AdminSocket.SendCommand(9, bSendData, bSendData.Length);
+                    m_xADMHost.AdminSocket.SendCommand((int)enumClientMessageHeader.MSG_XML_DATA, bSendData, bSendData.Length);
                     // 1 means the command was handed to the socket, not that the server finished
                     // the rename. When the socket is not connected, nothing is sent and -1 is
                     // returned, the same value as a failure.
@@ -74,7 +74,7 @@ namespace ADM.ServerObjects
                 {
                     string sMsg = "<AMS A=\"Copy Files\" O=\"" + m_nObjectID + "\" T=\"1\"><F>" + SecurityElement.Escape(sFilename) + "</F></AMS>\0";
                     byte[] bSendData = Encoding.UTF8.GetBytes(sMsg);
-                    m_xADMHost.AdminSocket.SendCommand(9, bSendData, bSendData.Length);
+                    m_xADMHost.AdminSocket.SendCommand((int)enumClientMessageHeader.MSG_XML_DATA, bSendData, bSendData.Length);
                     RetCode = 1;
                 }
             }
@@ -110,7 +110,7 @@ namespace ADM.ServerObjects
                     sXml_1 = "<AMS A=\"Copy Files\" O=\"" + m_nObjectID + "\" T=\"1\">" + sXml_2 + "</AMS>\0";
 
                     byte[] bSendData = Encoding.UTF8.GetBytes(sXml_1);
-                    m_xADMHost.AdminSocket.SendCommand(9, bSendData, bSendData.Length);
+                    m_xADMHost.AdminSocket.SendCommand((int)enumClientMessageHeader.MSG_XML_DATA, bSendData, bSendData.Length);
                     RetCode = 1;
                 }
             }
@@ -133,7 +133,7 @@ namespace ADM.ServerObjects
                 {
                     string sMsg = "<AMS A=\"Delete Files\" O=\"" + m_nObjectID + "\" T=\"1\"><F>" + SecurityElement.Escape(sFilename) + "</F></AMS>\0";
                     byte[] bSendData = Encoding.UTF8.GetBytes(sMsg);
-                    m_xADMHost.AdminSocket.SendCommand(9, bSendData, bSendData.Length);
+                    m_xADMHost.AdminSocket.SendCommand((int)enumClientMessageHeader.MSG_XML_DATA, bSendData, bSendData.Length);
                     RetCode = 1;
                 }
             }
@@ -166,7 +166,7 @@ namespace ADM.ServerObjects
 
                     byte[] bSendData = Encoding.UTF8.GetBytes(sXml_1);
 
-                    m_xADMHost.AdminSocket.SendCommand(9, bSendData, bSendData.Length);
+                    m_xADMHost.AdminSocket.SendCommand((int)enumClientMessageHeader.MSG_XML_DATA, bSendData, bSendData.Length);
                     RetCode = 1;
                 }
             }
@@ -199,7 +199,7 @@ namespace ADM.ServerObjects
 
                     byte[] bSendData = Encoding.UTF8.GetBytes(sXml_1);
 
-                    m_xADMHost.AdminSocket.SendCommand(9, bSendData, bSendData.Length);
+                    m_xADMHost.AdminSocket.SendCommand((int)enumClientMessageHeader.MSG_XML_DATA, bSendData, bSendData.Length);
                     RetCode = 1;
                 }
             }
@@ -228,7 +228,7 @@ namespace ADM.ServerObjects
 
                     byte[] bSendData = Encoding.UTF8.GetBytes(sXml_1);
 
-                    m_xADMHost.AdminSocket.SendCommand(9, bSendData, bSendData.Length);
+                    m_xADMHost.AdminSocket.SendCommand((int)enumClientMessageHeader.MSG_XML_DATA, bSendData, bSendData.Length);
                     RetCode = 1;
                 }
             }
@@ -255,7 +255,7 @@ namespace ADM.ServerObjects
 
                     byte[] bSendData = Encoding.UTF8.GetBytes(sXml_1);
 
-                    m_xADMHost.AdminSocket.SendCommand(9, bSendData, bSendData.Length);
+                    m_xADMHost.AdminSocket.SendCommand((int)enumClientMessageHeader.MSG_XML_DATA, bSendData, bSendData.Length);
                     RetCode = 1;
                 }
             }

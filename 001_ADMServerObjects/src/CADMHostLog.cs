@@ -97,7 +97,7 @@ namespace ADM.ServerObjects
                     string sCmd = "<AMS A=\"Select Cmd\" O=\"" + (byte)15 +
                                   "\" ><CMD>" + sqlcmd + "</CMD></AMS>\0";
                     Byte[] bCmd = System.Text.Encoding.UTF8.GetBytes(sCmd);
-                    m_xADMHost.AdminSocket.SendCommand(9, bCmd, bCmd.Length);
+                    m_xADMHost.AdminSocket.SendCommand((int)enumClientMessageHeader.MSG_XML_DATA, bCmd, bCmd.Length);
                     nRet = 1;
                     // Cleared on send and set to 1 by ParseControlCommand when the rows arrive, so
                     // callers can poll for completion.
@@ -146,7 +146,7 @@ namespace ADM.ServerObjects
                         sqlcountcmd,
                         sqlcmd);
                     Byte[] bCmd = System.Text.Encoding.UTF8.GetBytes(sCmd);
-                    m_xADMHost.AdminSocket.SendCommand(9, bCmd, bCmd.Length);
+                    m_xADMHost.AdminSocket.SendCommand((int)enumClientMessageHeader.MSG_XML_DATA, bCmd, bCmd.Length);
                     nRet = 1;
                     nRecvEvent = 0;
                 }
@@ -221,7 +221,7 @@ namespace ADM.ServerObjects
                         m_sReportCountSqlCmd,
                         m_sReportSqlCmd);
                     Byte[] bCmd = System.Text.Encoding.UTF8.GetBytes(sCmd);
-                    m_xADMHost.AdminSocket.SendCommand(9, bCmd, bCmd.Length);
+                    m_xADMHost.AdminSocket.SendCommand((int)enumClientMessageHeader.MSG_XML_DATA, bCmd, bCmd.Length);
                 }
 
             }
