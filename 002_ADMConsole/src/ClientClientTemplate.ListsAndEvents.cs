@@ -87,8 +87,8 @@ namespace ADMConsole
             }
             catch (Exception e)
             {
-                string hhh = e.ToString();
-                new ErrorControl("setListForLinux ClientTemplate Citrix:DesktopApplianceMode", hhh);
+                string err = e.ToString();
+                new ErrorControl("setListForLinux ClientTemplate Citrix:DesktopApplianceMode", err);
             }
         }
 

@@ -124,9 +124,9 @@ namespace ADMConsole.Connection
         private void DlgConn_A810_Load(object sender, EventArgs e)
         {
 
-            string chkag00 = SipExc01.GetReSession(pb_JalbevioDevIp, pb_JalbevioDevMac, AHttpFuncTab.tx_JalbevioSessId);
+            string strReply = SipExc01.GetReSession(pb_JalbevioDevIp, pb_JalbevioDevMac, AHttpFuncTab.tx_JalbevioSessId);
 
-            if (chkag00 == "OK") // A810 
+            if (strReply == "OK") // A810 
             {
                 lb_mag.Text = "Re Authorized get session id!";
                 btn_RDP_OK.Enabled = true;
@@ -134,7 +134,7 @@ namespace ADMConsole.Connection
             }
             else
             {
-                MessageBox.Show("API Authorize Session Not OK!! Msg: " + chkag00, "A810 Setting Console Message");
+                MessageBox.Show("API Authorize Session Not OK!! Msg: " + strReply, "A810 Setting Console Message");
                 btn_RDP_OK.Enabled = false;
                 lb_mag.Text = "no Authorized session id! may be 作業逾時";
             }
@@ -242,15 +242,15 @@ namespace ADMConsole.Connection
                 { "domain", txp_Domain.Text }
             }.ToString(Formatting.None);
 
-            string chksg0 = AHttpFuncTab01.PostFunc("http://" + pb_JalbevioDevIp + "/api/profile/set", "", Addcm);
+            string strReply = AHttpFuncTab01.PostFunc("http://" + pb_JalbevioDevIp + "/api/profile/set", "", Addcm);
 
-            if (chksg0.IndexOf("\"cc\": 0") >= 0)
+            if (strReply.IndexOf("\"cc\": 0") >= 0)
             {
                 setDataForPF_GET();  //  profile show in listBox
                 lb_mag.Text += "Profile Add Succ!";
                 listBox_PF.SetSelected(listBox_PF.Items.Count - 1, true);  // 選取最後一個 index
             }
-            else   lb_mag.Text = "Error Msg: " + chksg0;
+            else   lb_mag.Text = "Error Msg: " + strReply;
         }
 
         private void btnPf_Del_Click(object sender, EventArgs e)
@@ -275,9 +275,9 @@ namespace ADMConsole.Connection
             int inpfIndx = listBox_PF.SelectedIndex + 1;
 
             string Delcm = " { 'index': " + inpfIndx.ToString() + "  } ";
-            string chksg0 = AHttpFuncTab01.PostFunc("http://" + pb_JalbevioDevIp + "/api/profile/delete", "", Delcm);
+            string strReply = AHttpFuncTab01.PostFunc("http://" + pb_JalbevioDevIp + "/api/profile/delete", "", Delcm);
 
-            if (chksg0.IndexOf("\"cc\": 0") >= 0)
+            if (strReply.IndexOf("\"cc\": 0") >= 0)
             {
                 setDataForPF_GET();  //  profile show in listBox
                 lb_mag.Text += "Profile Del Succ!";
@@ -285,13 +285,13 @@ namespace ADMConsole.Connection
                 if (listBox_PF.Items.Count > 0) listBox_PF.SetSelected(listBox_PF.Items.Count - 1, true);  // 選取最後一個 index
                 return;
             }
-            else if (chksg0.IndexOf("\"cc\": 161") >= 0)
+            else if (strReply.IndexOf("\"cc\": 161") >= 0)
             {
                 MessageBox.Show(" Profile_name in Device not find  !!", "ADM Profile Message");
                 return;
             }
 
-            lb_mag.Text = "Error Msg: " + chksg0;
+            lb_mag.Text = "Error Msg: " + strReply;
         }
 
         private void list_Profile_SelectedIndexChanged(object sender, EventArgs e) //  show  txp_
@@ -338,9 +338,9 @@ namespace ADMConsole.Connection
                 { "domain", txp_Domain.Text }
             }.ToString(Formatting.None);
 
-            string chksg0 = AHttpFuncTab01.PostFunc("http://" + pb_JalbevioDevIp + "/api/profile/set", "", Modcm);
+            string strReply = AHttpFuncTab01.PostFunc("http://" + pb_JalbevioDevIp + "/api/profile/set", "", Modcm);
 
-            if (chksg0.IndexOf("\"cc\": 0") >= 0)
+            if (strReply.IndexOf("\"cc\": 0") >= 0)
             {
                 setDataForPF_GET();  //  profile show in listBox
                 lb_mag.Text += "Profile Modify Succ!";
@@ -348,13 +348,13 @@ namespace ADMConsole.Connection
                 listBox_PF.SetSelected(inpfIndx - 1, true);
                 return;
             }
-            else if (chksg0.IndexOf("\"cc\": 161") >= 0)
+            else if (strReply.IndexOf("\"cc\": 161") >= 0)
             {
                 MessageBox.Show(" Profile_name in Device not find  !!", "ADM Profile Message");
                 return;
             }
 
-            lb_mag.Text = "Error Msg: " + chksg0;
+            lb_mag.Text = "Error Msg: " + strReply;
         }
 
 
@@ -414,16 +414,16 @@ namespace ADMConsole.Connection
                    { "saving_pwd", ChgedList.SavingPwd == "true" }
                }.ToString(Formatting.None);
 
-                string chkag00 = AHttpFuncTab01.PostFunc("http://" + pb_JalbevioDevIp + "/oem/settings/connection", AHttpFuncTab.tx_JalbevioSessId, Setcm);
+                string strReply = AHttpFuncTab01.PostFunc("http://" + pb_JalbevioDevIp + "/oem/settings/connection", AHttpFuncTab.tx_JalbevioSessId, Setcm);
 
-                if (chkag00.IndexOf("host_name") >= 0)
+                if (strReply.IndexOf("host_name") >= 0)
                 {
                     lb_mag.Text += "host_name change Succ!";
                 }
                 else
                 {
                     pb_SaveFailed = true;
-                    lb_mag.Text = "Error Msg: " + chkag00;
+                    lb_mag.Text = "Error Msg: " + strReply;
                 }
 
             }
