@@ -434,7 +434,7 @@ namespace ADMConsole
             // CE maps the display text through timezone, a three-column table, so Length / 3 is
             // its row count; only the second column is stored. Linux stores the text itself, and
             // other modes write no time zone here.
-            if ((int)CtrlMode == (int)ControlPanelMode.CE)
+            if (CtrlMode == ControlPanelMode.CE)
             {
                 for (int i = 0; i < (timezone.Length / 3); i++)
                 {
@@ -699,7 +699,7 @@ namespace ADMConsole
             // were instead of being blanked or left unmatched.
             if (!String.IsNullOrEmpty(cpRegionalTimeZone.Text))
             {
-                if ((int)CtrlMode == (int)ControlPanelMode.CE)
+                if (CtrlMode == ControlPanelMode.CE)
                 {
 
                     for (int i = 0; i < (timezone.Length / 3); i++)
