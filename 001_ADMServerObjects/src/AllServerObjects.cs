@@ -312,6 +312,7 @@ namespace ADM.ServerObjects
             catch (Exception exp)
             {
                 exp.ToString();
+                nResult = -1;
             }
 
             return nResult;

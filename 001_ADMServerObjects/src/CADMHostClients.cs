@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Windows.Forms;
 using System.Threading;
 using System.Xml;
@@ -1128,7 +1129,7 @@ namespace ADM.ServerObjects {
                     if( isflags == false ) {
                         char [] schar = strFields[CLIENT_FIELD_AGENT_VERSION].ToCharArray() ;
                         int base2=0;
-                        base2 = schar.GetLength(0);
+                        base2 = schar.TakeWhile(c => c >= '0' && c <= '9').Count();
 
                         foreach ( char cs in schar ) {
                             if( cs <'0'||cs>'9')
@@ -1302,7 +1303,7 @@ namespace ADM.ServerObjects {
                     if( isflags == false ) {
                         char [] schar = strFields[CLIENT_FIELD_THINWIZ].ToCharArray() ;
                         int base2=0;
-                        base2 = schar.GetLength(0);
+                        base2 = schar.TakeWhile(c => c >= '0' && c <= '9').Count();
 
                         foreach ( char cs in schar ) {
                             if( cs <'0'||cs>'9')

@@ -194,8 +194,8 @@ namespace ADMConsole
             tab_VMware_Control.Enabled = true;
             tab_VMware_Control.Visible = true;
 
-            // Only General is kept at first. Resources, and Preferences in mode 1, are added back
-            // later by the Advance checkbox.
+            // Only General is kept at first. Display, Resources, and Preferences in mode 1, are
+            // added back later by the Advance checkbox.
             this.tab_VMware_Control.Controls.Clear();
             this.tab_VMware_Control.Controls.Add(tp_VMware_General);
             if (nThinWizMode == 1)
@@ -488,6 +488,7 @@ namespace ADMConsole
             CheckBox chk = (CheckBox)sender;
             if (chk.Checked)
             {
+                this.tab_VMware_Control.Controls.Add(this.tp_VMware_Display);
                 this.tab_VMware_Control.Controls.Add(this.tp_VMware_Resources);
                 if (nThinWizMode == 1)
                 {
@@ -496,6 +497,7 @@ namespace ADMConsole
             }
             else
             {
+                this.tab_VMware_Control.Controls.Remove(this.tp_VMware_Display);
                 this.tab_VMware_Control.Controls.Remove(this.tp_VMware_Resources);
                 if (nThinWizMode == 1)
                 {

@@ -325,6 +325,7 @@ namespace ADMConsole
         public string data = null;
         private AHttpSipExc SipExc01 = new AHttpSipExc();
         private string pub_Msg01 = "";
+        private Socket listener = null;
 
         private void StartListening(object TransMsg)
         {
@@ -332,7 +333,7 @@ namespace ADMConsole
             IPHostEntry ipHostEntry = Dns.Resolve(Dns.GetHostName());
             IPAddress ipAddress = ipHostEntry.AddressList[0];
             IPEndPoint ipEndPoint = new IPEndPoint(ipAddress, 11220);
-            Socket listener = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
+            listener = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
             try
             {
                 listener.Bind(ipEndPoint);
@@ -344,42 +345,54 @@ namespace ADMConsole
                     Socket handler = listener.Accept();
                     data = null;
 
-                    while (true)
+                    // A notice that breaks off or can't be read closes its own connection only.
+                    try
                     {
-                        bytes = new byte[1024];
-                        int bytesRec = handler.Receive(bytes);
-                        data += Encoding.ASCII.GetString(bytes, 0, bytesRec);
-                        if (data.IndexOf("<EOF>") > -1)
+                        while (true)
                         {
-                            break;
+                            bytes = new byte[1024];
+                            int bytesRec = handler.Receive(bytes);
+                            if (bytesRec == 0)
+                            {
+                                break;
+                            }
+                            data += Encoding.ASCII.GetString(bytes, 0, bytesRec);
+                            if (data.IndexOf("<EOF>") > -1)
+                            {
+                                break;
+                            }
                         }
+
+                        pub_Msg01 = data;
+
+
+                        string[] ssConnectData = data.Split(new string[] { @"##" }, StringSplitOptions.RemoveEmptyEntries);
+                        string StrHttpFucName = ssConnectData[0];
+                        string StrIPData = ssConnectData[1];
+
+                        if (StrHttpFucName == "@Refresh@")
+                        {
+                            m_xADMHost.xClients.Send_QueryAllClient();  //@ Do Real Refresh
+                            BeginInvoke(new MethodInvoker(CheckUpdate));
+                        }
+
+                        AHttpFuncTab.A810UpdCmd_STR = StrHttpFucName;
+                        System.Threading.Thread.Sleep(100);
+
+                        m_xADMHost.A810UpdCmd(m_xADMHost, "");
+                        BeginInvoke(new MethodInvoker(CheckUpdate));
+
+                        string backRetur = "Srv_" + StrHttpFucName;
+                        byte[] msg = Encoding.ASCII.GetBytes(backRetur);
+                        handler.Send(msg);
+
+                        handler.Shutdown(SocketShutdown.Both);
+                        handler.Close();
                     }
-
-                    pub_Msg01 = data;
-
-
-                    string[] ssConnectData = data.Split(new string[] { @"##" }, StringSplitOptions.RemoveEmptyEntries);
-                    string StrHttpFucName = ssConnectData[0];
-                    string StrIPData = ssConnectData[1];
-
-                    if (StrHttpFucName == "@Refresh@")
+                    catch (Exception)
                     {
-                        m_xADMHost.xClients.Send_QueryAllClient();  //@ Do Real Refresh
-                        CheckUpdate();
+                        handler.Close();
                     }
-
-                    AHttpFuncTab.A810UpdCmd_STR = StrHttpFucName;
-                    System.Threading.Thread.Sleep(100);
-
-                    m_xADMHost.A810UpdCmd(m_xADMHost, "");
-                    CheckUpdate();
-
-                    string backRetur = "Srv_" + StrHttpFucName;
-                    byte[] msg = Encoding.ASCII.GetBytes(backRetur);
-                    handler.Send(msg);
-
-                    handler.Shutdown(SocketShutdown.Both);
-                    handler.Close();
                 }
             }
             catch (Exception)
@@ -1750,13 +1763,20 @@ namespace ADMConsole
                                 String p2Fipath = AHttpFuncTab.ClientsAmiFpath + "ClientsAmi.ADM";
                                 int xmlRet02 = 0;
                                 XmlDocument doc = new XmlDocument();
-                                doc.Load(p2Fipath);
-                                xmlRet02 = SipExc01.ParsClientChgValOne(doc, thr_Mac, "s", "16");
-                                if (xmlRet02 == 1)
+                                try
                                 {
-                                    doc.Save(p2Fipath);
+                                    doc.Load(p2Fipath);
+                                    xmlRet02 = SipExc01.ParsClientChgValOne(doc, thr_Mac, "s", "16");
+                                    if (xmlRet02 == 1)
+                                    {
+                                        doc.Save(p2Fipath);
+                                    }
                                 }
-
+                                catch
+                                {
+                                    ;
+                                }
+                                if (cntT > 1600) { return; }
                             }
                             break;
                         case 0: ;
@@ -1974,12 +1994,26 @@ namespace ADMConsole
                 int xmlRet02 = 0;
                 int xmlRet03 = 0;
                 XmlDocument doc = new XmlDocument();
-                doc.Load(pc_FipathName);
-                xmlRet02 = SipExc01.ParsClientChgValOne(doc, thr_Ccl_Mac, "u", " ");
-                xmlRet03 = SipExc01.ParsClientChgValOne(doc, thr_Ccl_Mac, "s", "16");
-                if ((xmlRet02 == 1) || (xmlRet03 == 1))
+                for (int ixw = 0; ixw < 8; ixw++)
                 {
-                    doc.Save(pc_FipathName);
+                    try
+                    {
+                        doc.Load(pc_FipathName);
+                        xmlRet02 = SipExc01.ParsClientChgValOne(doc, thr_Ccl_Mac, "u", " ");
+                        xmlRet03 = SipExc01.ParsClientChgValOne(doc, thr_Ccl_Mac, "s", "16");
+                        if ((xmlRet02 == 1) || (xmlRet03 == 1))
+                        {
+                            doc.Save(pc_FipathName);
+                        }
+                        break;
+                    }
+                    catch
+                    {
+                        ;
+                    }
+                    {
+                        Thread.Sleep(300);
+                    }
                 }
             }
 
@@ -2688,6 +2722,10 @@ namespace ADMConsole
             if (disposing && (components != null))
             {
                 components.Dispose();
+            }
+            if (disposing && listener != null)
+            {
+                listener.Close();
             }
             base.Dispose(disposing);
         }

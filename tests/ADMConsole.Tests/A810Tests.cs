@@ -1,8 +1,10 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Threading;
 using System.Windows.Forms;
 using ADM;
+using ADM.ServerObjects;
 using ADMConsole.Connection;
 using Newtonsoft.Json.Linq;
 using Xunit;
@@ -82,6 +84,19 @@ namespace ADMConsole.Tests
                     xDlg.Close();
                 }
 
+                // Reset Default writes ClientsAmi.ADM from its own thread: while another writer
+                // holds the file it waits its turn, and the console lives on.
+                ADMHost xHost = new ADMServerObjects(new COptions()).AddHost("127.0.0.1", StandIn.FreePort(), "admin", "secret");
+                DocClients xDoc = new DocClients("Default", xHost, new CADMHostGroups.t_group_info());
+                Thread xReset = new Thread(xDoc.threadMMRun);
+                using (new FileStream(Path.Combine(strDir, "ClientsAmi.ADM"), FileMode.Open, FileAccess.ReadWrite, FileShare.None))
+                {
+                    xReset.Start("http://" + strIP + "/api/maintenance/restore-factory-defaults#" + strSess + "#{}#" + strIP + "#" + strMAC + "#");
+                    Thread.Sleep(1000);
+                }
+                Assert.True(xReset.Join(10000));
+                Assert.Contains("s=\"16\"", File.ReadAllText(Path.Combine(strDir, "ClientsAmi.ADM")));
+                xDoc.Dispose();
             }
             finally
             {

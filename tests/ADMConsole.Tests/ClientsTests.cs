@@ -1,8 +1,14 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using System.Reflection;
+using System.Text;
+using System.Threading;
+using System.Threading.Tasks;
 using System.Windows.Forms;
+using ADM;
 using ADM.ServerObjects;
 using GlacialComponents.Controls;
 using Xunit;
@@ -192,6 +198,47 @@ namespace ADMConsole.Tests
                 Assert.True(StandIn.Until(() => new[] { SALES2, LXWH }.All(m => xHost.xClients.CLIENTS[m].FIRMWARE_FILENAME == "LX-4016-A1.afw")));
                 xHost.stop(true);
             }
+        }
+
+        /// <summary>
+        /// The listener a client list opens for the A810 scan service's notices: a notice that
+        /// breaks off or has no separator closes only its own connection, the next is answered,
+        /// and the list's end frees the port.
+        /// </summary>
+        [Fact]
+        public void ListenerAnswersAfterBrokenNoticesAndStopsWithTheList()
+        {
+            ADMHost xHost = new ADMServerObjects(new COptions()).AddHost("127.0.0.1", StandIn.FreePort(), "admin", "secret");
+            DocClients xDoc = new DocClients("Default", xHost, new CADMHostGroups.t_group_info());
+            IntPtr hWnd = xDoc.Handle;   // the notices redraw the list through its window
+            Thread xListener = new Thread(o => typeof(DocClients).GetMethod("StartListening", PRIVATE).Invoke(xDoc, new[] { o }));
+            xListener.IsBackground = true;
+            xListener.Start();
+#pragma warning disable 618
+            IPEndPoint xEnd = new IPEndPoint(Dns.Resolve(Dns.GetHostName()).AddressList[0], 11220);
+#pragma warning restore 618
+            Func<string, string> Notice = strNotice =>
+            {
+                TcpClient xTcp = null;
+                Assert.True(StandIn.Until(() => { try { xTcp = new TcpClient(); xTcp.Connect(xEnd); return true; } catch (SocketException) { return false; } }));
+                using (xTcp)
+                {
+                    NetworkStream xStream = xTcp.GetStream();
+                    byte[] bytes = Encoding.ASCII.GetBytes(strNotice);
+                    xStream.Write(bytes, 0, bytes.Length);
+                    if (!strNotice.EndsWith("<EOF>"))
+                        return null;
+                    bytes = new byte[100];
+                    Task<int> xRead = xStream.ReadAsync(bytes, 0, bytes.Length);
+                    Assert.True(xRead.Wait(10000));
+                    return Encoding.ASCII.GetString(bytes, 0, xRead.Result);
+                }
+            };
+            Notice("@Refresh@##127.0.0.2");
+            Assert.Equal("", Notice("@Refresh@<EOF>"));
+            Assert.Equal("Srv_@Refresh@", Notice("@Refresh@##127.0.0.2<EOF>"));
+            xDoc.Dispose();
+            Assert.True(xListener.Join(5000));
         }
 
         [Fact]

@@ -75,5 +75,17 @@ namespace ADMConsole.Tests
                 xHost.stop(true);
             }
         }
+
+        [Fact]
+        public void VMwareAdvanceShowsTheDisplayPage()
+        {
+            using (DlgThinWiz_VMware xDlg = new DlgThinWiz_VMware())
+            {
+                xDlg.Show();
+                ((CheckBox)Find(xDlg, "chk_VMware_Advance")).Checked = true;
+                TabControl xTabs = (TabControl)Find(xDlg, "tab_VMware_Control");
+                Assert.Contains("Display", xTabs.TabPages.Cast<TabPage>().Select(p => p.Text));
+            }
+        }
     }
 }

@@ -34,8 +34,9 @@ namespace ADMConsole.Tests
             ADMServerObjects xObjects = new ADMServerObjects(new COptions());
             xObjects.AddHost("127.0.0.1", 8635, "admin", "p@ss word");
             xObjects.AddHost("10.1.2.3", 9000, "operator", "second");
-            xObjects.SaveServerList(strFile);
+            Assert.Equal(1, xObjects.SaveServerList(strFile));
             Assert.DoesNotContain("p@ss word", File.ReadAllText(strFile));
+            Assert.Equal(-1, xObjects.SaveServerList(Path.Combine(strFile, "ServerList.xml")));
 
             ADMServerObjects xLoaded = new ADMServerObjects(new COptions());
             xLoaded.LoadServerList(strFile);
@@ -43,6 +44,16 @@ namespace ADMConsole.Tests
             Assert.Equal(new[] { 8635, 9000 }, xLoaded.m_listHost.Select(h => h.nPort));
             Assert.Equal(new[] { "admin", "operator" }, xLoaded.m_listHost.Select(h => h.Username));
             Assert.Equal(new[] { "p@ss word", "second" }, xLoaded.m_listHost.Select(h => h.Password));
+        }
+
+        [Fact]
+        public void NumbersWithASuffixCountOnlyTheirLeadingDigits()
+        {
+            CADMHostClients.t_client_info xInfo = new CADMHostClients.t_client_info();
+            xInfo.strFields[CADMHostClients.CLIENT_FIELD_AGENT_VERSION] = "4009.2";
+            xInfo.strFields[CADMHostClients.CLIENT_FIELD_THINWIZ] = "2.0";
+            Assert.Equal(4009, xInfo.INT_AGENT_VERSION);
+            Assert.Equal(2, xInfo.THINWIZMODE);
         }
 
         [Fact]
